@@ -1,0 +1,462 @@
+namespace DorroNo
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    [Guid("7FA3A630-8C43-48E4-B1B9-F207AA1190F8")]
+    [ComImport()]
+    [TypeLibType(((short)(4160)))]
+    public interface IKDSerialPort
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int Open([In] [MarshalAs(UnmanagedType.I4)] int KDPhoneControl, [In] [MarshalAs(UnmanagedType.I4)] int RefNum);
+        
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void Close();
+        
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int SendString([In] [MarshalAs(UnmanagedType.BStr)] string Str);
+        
+        [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int WaitResponse(
+                        [In] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Response, 
+                        [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int ResponseID, 
+                        [In] [MarshalAs(UnmanagedType.I4)] int MaxWaitTime, 
+                        [In] [Out()] ref TxWaitResult WaitResult);
+        
+        [DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int FlushBuffers([In] [MarshalAs(UnmanagedType.VariantBool)] bool InBuf, [In] [MarshalAs(UnmanagedType.VariantBool)] bool OutBuf);
+        
+        [DispId(7)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int OutFreeSpace();
+        
+        [DispId(8)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void TimerRestart();
+        
+        [DispId(16)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetErrorMsg([In] [MarshalAs(UnmanagedType.I4)] int MsgID);
+        
+        [DispId(39)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int SendData([In] [MarshalAs(UnmanagedType.Struct)] object Data, [In] [MarshalAs(UnmanagedType.I4)] int DataSize);
+        
+        [DispId(40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int BufferInFindData([In] [MarshalAs(UnmanagedType.I4)] int StartPos, 
+                             [In] [MarshalAs(UnmanagedType.Struct)] object Data, 
+                             [In] [MarshalAs(UnmanagedType.I4)] int DataSize, 
+                             [In] [MarshalAs(UnmanagedType.VariantBool)] bool CaseSensitive);
+        
+        [DispId(41)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int BufferInFindString([In] [MarshalAs(UnmanagedType.I4)] int StartPos, 
+                               [In] [MarshalAs(UnmanagedType.BStr)] string Str, 
+                               [In] [MarshalAs(UnmanagedType.VariantBool)] bool CaseSensitive);
+        
+        [DispId(42)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void BufferInFlush();
+        
+        [DispId(43)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int BufferInRemoveSlice([In] [MarshalAs(UnmanagedType.I4)] int PosBegin, [In] [MarshalAs(UnmanagedType.I4)] int PosEnd);
+        
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        byte BufferInGetByte([In] [MarshalAs(UnmanagedType.I4)] int Position);
+        
+        [DispId(17)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int AddResponse([In] [MarshalAs(UnmanagedType.I4)] int ResponseID, 
+                        [In] [MarshalAs(UnmanagedType.I4)] int MaxSize, 
+                        [In] [MarshalAs(UnmanagedType.BStr)] string Delimiter, 
+                        [In] [MarshalAs(UnmanagedType.VariantBool)] bool CaseSensitive);
+        
+        [DispId(18)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void EnableResponse([In] [MarshalAs(UnmanagedType.I4)] int ResponseID);
+        
+        [DispId(19)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void DisableResponse([In] [MarshalAs(UnmanagedType.I4)] int ResponseID);
+        
+        [DispId(20)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void DeleteResponse([In] [MarshalAs(UnmanagedType.I4)] int ResponseID);
+        
+        [DispId(21)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void AbortWaitResponse();
+        
+        [DispId(22)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int BufferInFindUNICODEString([In] [MarshalAs(UnmanagedType.I4)] int StartPos, 
+                                      [In] [MarshalAs(UnmanagedType.BStr)] string Str, 
+                                      [In] [MarshalAs(UnmanagedType.VariantBool)] bool CaseSensitive);
+        
+        [DispId(23)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int SendUNICODEString([In] [MarshalAs(UnmanagedType.BStr)] string Str);
+        
+        [DispId(24)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void BufferInAppendData([In] [MarshalAs(UnmanagedType.Struct)] object Data, [In] [MarshalAs(UnmanagedType.I4)] int DataSize);
+        
+        [DispId(201)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int BufferInFindDataPointer([In] [MarshalAs(UnmanagedType.I4)] int StartPos, 
+                                    [In] [MarshalAs(UnmanagedType.I4)] int DataPointer, 
+                                    [In] [MarshalAs(UnmanagedType.I4)] int DataSize, 
+                                    [In] [MarshalAs(UnmanagedType.VariantBool)] bool CaseSensitive);
+        
+        [DispId(202)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void BufferInAppendDataPointer([In] [MarshalAs(UnmanagedType.I4)] int DataPointer, [In] [MarshalAs(UnmanagedType.I4)] int DataSize);
+    }
+    
+    [ComImport()]
+    [Guid("3F473812-BEDA-4130-8B56-BFFF67341489")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(((short)(4096)))]
+    public interface IKDSerialPortEvents
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnTimer();
+        
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnReceiveData([In] [MarshalAs(UnmanagedType.Struct)] object Data, [In] [MarshalAs(UnmanagedType.I4)] int DataSize, [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int DisplayHandle);
+        
+        [DispId(201)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnPortState([In] TxPortState PortState, [In] [MarshalAs(UnmanagedType.I4)] int Param1);
+        
+        [DispId(202)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnReceiveDataMem([In] [MarshalAs(UnmanagedType.I4)] int DataPointer, [In] [MarshalAs(UnmanagedType.I4)] int DataSize);
+    }
+    
+    [ComVisible(false)]
+    public delegate void IKDSerialPortEvents_OnTimerEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IKDSerialPortEvents_OnReceiveDataEventHandler([In] [MarshalAs(UnmanagedType.Struct)] object Data, 
+                                                                       [In] [MarshalAs(UnmanagedType.I4)] int DataSize, 
+                                                                       [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int DisplayHandle);
+    
+    [ComVisible(false)]
+    public delegate void IKDSerialPortEvents_OnPortStateEventHandler([In] TxPortState PortState, 
+                                                                     [In] [MarshalAs(UnmanagedType.I4)] int Param1);
+    
+    [ComVisible(false)]
+    public delegate void IKDSerialPortEvents_OnReceiveDataMemEventHandler([In] [MarshalAs(UnmanagedType.I4)] int DataPointer, [In] [MarshalAs(UnmanagedType.I4)] int DataSize);
+    
+    [Guid("96D05ABE-B89C-4119-9428-C0C3803F2F84")]
+    [ComImport()]
+    [TypeLibType(((short)(4160)))]
+    public interface IKDSpeak
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int Speak([In] [MarshalAs(UnmanagedType.I4)] int DeviceID, [In] [MarshalAs(UnmanagedType.BStr)] string Text);
+        
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void SpeakStop();
+        
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int SpeakPause();
+        
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int SpeakContinue();
+        
+        [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        TxSpeakingState SpeakState();
+        
+        [DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int GetVoiceName(
+                        [In] [MarshalAs(UnmanagedType.I4)] int VoiceID, 
+                        [In] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Name);
+        
+        [DispId(11)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetErrorMsg([In] [MarshalAs(UnmanagedType.I4)] int MsgID);
+        
+        [DispId(17)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.VariantBool)]
+        bool SpeakWaitUntilDone(
+                               [In] [MarshalAs(UnmanagedType.I4)] int TimeOut, 
+                               [In] [Out()] [MarshalAs(UnmanagedType.VariantBool)] ref bool Aborted);
+        
+        [DispId(18)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int IsSpeakConfigDialogSupported(
+                                        [In] TxTypeOfDlg TypeOfDlg, 
+                                        [In] [Out()] [MarshalAs(UnmanagedType.VariantBool)] ref bool Supported);
+        
+        [DispId(19)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int SpeakConfigDialog([In] [MarshalAs(UnmanagedType.I4)] int OwnerWindow, [In] [MarshalAs(UnmanagedType.BStr)] string Title, [In] TxTypeOfDlg TypeOfDlg);
+        
+        [DispId(202)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int PlayGetDevName(
+                          [In] [MarshalAs(UnmanagedType.I4)] int DevID, 
+                          [In] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Name);
+    }
+    
+    [ComImport()]
+    [Guid("0267DCEB-14D3-4E63-AA68-41AF7CD5930A")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(((short)(4096)))]
+    public interface IKDSpeakEvents
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnSpeakState([In] TxSpeakState SpeakState, [In] [MarshalAs(UnmanagedType.BStr)] string StrParam1);
+    }
+    
+    [ComVisible(false)]
+    public delegate void IKDSpeakEvents_OnSpeakStateEventHandler([In] TxSpeakState SpeakState, [In] [MarshalAs(UnmanagedType.BStr)] string StrParam1);
+    
+    [ComImport()]
+    [Guid("59F6468D-1968-4CD1-B943-99C8205DDAC8")]
+    [TypeLibType(((short)(4160)))]
+    public interface IKDVoice
+    {
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int Play([In] [MarshalAs(UnmanagedType.I4)] int DeviceID, 
+                 [In] [MarshalAs(UnmanagedType.BStr)] string PlayFileName, 
+                 [In] [MarshalAs(UnmanagedType.I4)] int StartPosition, 
+                 [In] [MarshalAs(UnmanagedType.I4)] int EndPosition);
+        
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int Rec([In] [MarshalAs(UnmanagedType.I4)] int DeviceID, [In] [MarshalAs(UnmanagedType.BStr)] string RecFileName);
+        
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void PlayStop();
+        
+        [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void RecStop();
+        
+        [DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int PlayPause();
+        
+        [DispId(7)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int PlayContinue();
+        
+        [DispId(8)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int PlayGetDevName(
+                          [In] [MarshalAs(UnmanagedType.I4)] int DevID, 
+                          [In] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Name);
+        
+        [DispId(9)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int RecPause();
+        
+        [DispId(10)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int RecContinue();
+        
+        [DispId(11)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int RecGetDevName(
+                         [In] [MarshalAs(UnmanagedType.I4)] int DevID, 
+                         [In] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Name);
+        
+        [DispId(12)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int ValidateFile(
+                        [In] [MarshalAs(UnmanagedType.BStr)] string FileName, 
+                        [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int WaveDataSize, 
+                        [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int SamplesPerSec, 
+                        [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int BitsPerSample, 
+                        [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int Channels);
+        
+        [DispId(13)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetErrorMsg([In] [MarshalAs(UnmanagedType.I4)] int MsgID);
+        
+        [DispId(14)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string FmtByteToTime(
+                            [In] [MarshalAs(UnmanagedType.I4)] int SamplesPerSec, 
+                            [In] [MarshalAs(UnmanagedType.I4)] int BitsPerSample, 
+                            [In] [MarshalAs(UnmanagedType.I4)] int Channels, 
+                            [In] [MarshalAs(UnmanagedType.I4)] int BytePosition, 
+                            [In] [MarshalAs(UnmanagedType.I4)] int Fmt);
+        
+        [DispId(33)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int PlayMultipleFiles(
+                             [In] [MarshalAs(UnmanagedType.I4)] int DeviceID, 
+                             [In] [MarshalAs(UnmanagedType.BStr)] string PlayFileNames, 
+                             [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int TotalBytes);
+        
+        [DispId(202)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int ListenStart([In] [MarshalAs(UnmanagedType.I4)] int DeviceID);
+        
+        [DispId(203)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void ListenStop();
+        
+        [DispId(205)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int MemoryPlay(
+                      [In] [MarshalAs(UnmanagedType.I4)] int MemoryPointer, 
+                      [In] [MarshalAs(UnmanagedType.I4)] int MemorySize, 
+                      [In] [MarshalAs(UnmanagedType.I4)] int DeviceID, 
+                      [In] [MarshalAs(UnmanagedType.I4)] int StartPosition, 
+                      [In] [MarshalAs(UnmanagedType.I4)] int EndPosition);
+        
+        [DispId(206)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void MemoryListAdd([In] [MarshalAs(UnmanagedType.I4)] int MemoryPointer, [In] [MarshalAs(UnmanagedType.I4)] int MemorySize);
+        
+        [DispId(207)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void MemoryListClear();
+        
+        [DispId(208)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void MemoryBackListAdd([In] [MarshalAs(UnmanagedType.I4)] int MemoryPointer, [In] [MarshalAs(UnmanagedType.I4)] int MemorySize);
+        
+        [DispId(209)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void MemoryBackListClear();
+        
+        [DispId(210)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int MemoryListPlay(
+                          [In] [MarshalAs(UnmanagedType.I4)] int DeviceID, 
+                          [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int TotalBytes);
+        
+        [DispId(211)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int MemoryGetInfo(
+                         [In] [MarshalAs(UnmanagedType.I4)] int MemoryPointer, 
+                         [In] [MarshalAs(UnmanagedType.I4)] int MemorySize, 
+                         [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int WaveDataSize, 
+                         [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int SamplesPerSec, 
+                         [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int BitsPerSample, 
+                         [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int Channels);
+        
+        [DispId(212)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int MemoryLoadFile(
+                          [In] [MarshalAs(UnmanagedType.BStr)] string FileName, 
+                          [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int MemoryPointer, 
+                          [In] [Out()] [MarshalAs(UnmanagedType.I4)] ref int MemorySize);
+        
+        [DispId(213)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void MemoryRelease([In] [MarshalAs(UnmanagedType.I4)] int MemoryPointer);
+    }
+    
+    [ComImport()]
+    [Guid("5E7E56E5-D818-4D90-8084-8A65E230877E")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(((short)(4096)))]
+    public interface IKDVoiceEvents
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnSoundState([In] TxSoundState State, [In] [MarshalAs(UnmanagedType.I4)] int BytePosition, [In] [MarshalAs(UnmanagedType.I4)] int ErrorNumber);
+        
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnTimerPlay([In] [MarshalAs(UnmanagedType.I4)] int BytePosition);
+        
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnTimerRec([In] [MarshalAs(UnmanagedType.I4)] int BytePosition);
+        
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnSilenceDetected();
+        
+        [DispId(201)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnVUMeter([In] [MarshalAs(UnmanagedType.I4)] int Level);
+    }
+    
+    [ComVisible(false)]
+    public delegate void IKDVoiceEvents_OnSoundStateEventHandler([In] TxSoundState State, 
+                                                                 [In] [MarshalAs(UnmanagedType.I4)] int BytePosition, 
+                                                                 [In] [MarshalAs(UnmanagedType.I4)] int ErrorNumber);
+    
+    [ComVisible(false)]
+    public delegate void IKDVoiceEvents_OnTimerPlayEventHandler([In] [MarshalAs(UnmanagedType.I4)] int BytePosition);
+    
+    [ComVisible(false)]
+    public delegate void IKDVoiceEvents_OnTimerRecEventHandler([In] [MarshalAs(UnmanagedType.I4)] int BytePosition);
+    
+    [ComVisible(false)]
+    public delegate void IKDVoiceEvents_OnSilenceDetectedEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IKDVoiceEvents_OnVUMeterEventHandler([In] [MarshalAs(UnmanagedType.I4)] int Level);
+}

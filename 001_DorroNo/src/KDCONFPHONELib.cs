@@ -1,0 +1,351 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace DorroNo
+{
+	#region Imports
+
+	[ComImport()]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComSourceInterfaces("DorroNo.IKDPhoneEvents\0\0")]
+	[Guid("8828DB86-DD38-4932-932D-B6A1B0B92F92")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
+	public class KDPhoneClass : IKDPhone, KDPhone, IKDPhoneEvents_Event
+	{
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000002)]
+	  public virtual extern int DialNumber([In] [MarshalAs(UnmanagedType.BStr)] System.String Number, [In] int ConnectionRefNum);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000003)]
+	  public virtual extern int Transfer([In] [MarshalAs(UnmanagedType.BStr)] System.String Number);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000004)]
+	  public virtual extern int PickUp([In] int ConnectionRefNum);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000005)]
+	  public virtual extern int Answer([In] int ConnectionRefNum);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000006)]
+	  public virtual extern int Hangup();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000007)]
+	  public virtual extern int Passthrough([In] bool Enabled);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000008)]
+	  [return: MarshalAs(UnmanagedType.BStr)]
+	  public virtual extern System.String GetErrorMsg([In] int MsgID);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000009)]
+	  public virtual extern int GenerateDTMFDigits([In] [MarshalAs(UnmanagedType.BStr)] System.String Digits);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000000A)]
+	  public virtual extern int GetLineName([In] int LineID, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref System.String LineName);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000000C)]
+	  public virtual extern int LineConfigDialog([In] int OwnerWindow, [In] int LineID);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000000D)]
+	  public virtual extern int GetCommHandle([In] [Out] ref int CommHandle);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000001)]
+	  public virtual extern int GetLineCaps([In] int LineID, [In] [Out] ref int LineCaps);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000019)]
+	  public virtual extern int AuxDevGetState([In] [Out] ref TxMicSpeakerState Value);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000001A)]
+	  public virtual extern int AuxDevSetState([In] TxMicSpeakerState Value);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000001B)]
+	  public virtual extern int HandsetGetState([In] [Out] ref TxMicSpeakerState Value);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000001C)]
+	  public virtual extern int HandsetSetState([In] TxMicSpeakerState Value);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000000B)]
+	  public virtual extern int LineActive([In] int LineID, [In] bool Active);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000027)]
+	  public virtual extern int LineConfigDialogSave([In] int OwnerWindow, [In] TxRegistryKeys Root, [In] [MarshalAs(UnmanagedType.BStr)] System.String Key, [In] [MarshalAs(UnmanagedType.BStr)] System.String Name, [In] int LineID);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000028)]
+	  public virtual extern int LineConfigLoad([In] TxRegistryKeys Root, [In] [MarshalAs(UnmanagedType.BStr)] System.String Key, [In] [MarshalAs(UnmanagedType.BStr)] System.String Name, [In] int LineID);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000002B)]
+	  public virtual extern int LineReactivate([In] bool Silence);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000002D)]
+	  public virtual extern int ConsultCallDialNumber([In] TxConsultCallMode ConsultCallMode, [In] [MarshalAs(UnmanagedType.BStr)] System.String Number);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000002E)]
+	  public virtual extern int ConsultCallCancel();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000002F)]
+	  public virtual extern int ConsultCallComplete();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000CD)]
+	  public virtual extern int Hold();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000CE)]
+	  public virtual extern int Unhold();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000CF)]
+	  public virtual extern int TransferAToB([In] int CallA, [In] int CallB);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000D0)]
+	  public virtual extern int CreateConferenceCall([In] int CallA, [In] int CallB, [In] int ConnectionRefNum);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000D1)]
+	  public virtual extern int MonitorTones([In] int RefNum, [In] int Duration, [In] int Frequency1, [In] int Frequency2, [In] int Frequency3);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000D2)]
+	  public virtual extern int MonitorTonesCancel();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000D3)]
+	  public virtual extern int GetCallState([In] int CallIndex, [In] [Out] ref TxCallState CallState);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000D4)]
+	  public virtual extern int GetCallHandle([In] int CallIndex, [In] [Out] ref int CallHandle);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000D5)]
+	  public virtual extern int GetAddressName([In] int LineID, [In] int AddressID, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref System.String AddressName);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000D6)]
+	  public virtual extern int GetNumberOfAddresses([In] int LineID, [In] [Out] ref int NumberOfAddress);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000DB)]
+	  public virtual extern int GetAddressID([In] int CallHandle, [In] [Out] ref int AddressID);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000DC)]
+	  public virtual extern bool IsCallConnected([In] int CallHandle);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000CC)]
+	  public virtual extern int GetWaveRecIDFrom([In] TxIdentifierType IdentifierType, [In] int IdentifierNumber, [In] [Out] ref int WaveRecID);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000DD)]
+	  public virtual extern int GetWavePlayIDFrom([In] TxIdentifierType IdentifierType, [In] int IdentifierNumber, [In] [Out] ref int WavePlayID);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000DA)]
+	  public virtual extern int ExtPhoneSetRing([In] int RingMode, [In] int Volume);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000DE)]
+	  public virtual extern int ExtPhoneSetLamp([In] int ButtonLampID, [In] int LampMode);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000DF)]
+	  public virtual extern int ExtPhoneSetDisplay([In] int Row, [In] int Column, [In] [MarshalAs(UnmanagedType.BStr)] System.String DisplayText);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000E0)]
+	  public virtual extern int ExtPhoneGetRing([In] [Out] ref int RingMode, [In] [Out] ref int Volume);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000E1)]
+	  public virtual extern int ExtPhoneGetLamp([In] int ButtonLampID, [In] [Out] ref int LampMode);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000E2)]
+	  public virtual extern int ExtPhoneGetDisplay([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref System.String DisplayText);
+	}
+
+	[ComImport()]
+	[Guid("3458F071-404B-41C5-99EA-7040B86754F2")]
+	[ComSourceInterfaces("DorroNo.IKDSerialPortEvents\0\0")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
+	public class KDSerialPortClass : IKDSerialPort, KDSerialPort, IKDSerialPortEvents_Event
+	{
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000001)]
+	  public virtual extern int Open([In] int KDPhoneControl, [In] int RefNum);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000002)]
+	  public virtual extern void Close();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000003)]
+	  public virtual extern int SendString([In] [MarshalAs(UnmanagedType.BStr)] System.String Str);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000005)]
+	  public virtual extern int WaitResponse([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref System.String Response, [In] [Out] ref int ResponseID, [In] int MaxWaitTime, [In] [Out] ref TxWaitResult WaitResult);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000006)]
+	  public virtual extern int FlushBuffers([In] bool InBuf, [In] bool OutBuf);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000007)]
+	  public virtual extern int OutFreeSpace();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000008)]
+	  public virtual extern void TimerRestart();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000010)]
+	  [return: MarshalAs(UnmanagedType.BStr)]
+	  public virtual extern System.String GetErrorMsg([In] int MsgID);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000027)]
+	  public virtual extern int SendData([In] [MarshalAs(UnmanagedType.Struct)] object Data, [In] int DataSize);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000028)]
+	  public virtual extern int BufferInFindData([In] int StartPos, [In] [MarshalAs(UnmanagedType.Struct)] object Data, [In] int DataSize, [In] bool CaseSensitive);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000029)]
+	  public virtual extern int BufferInFindString([In] int StartPos, [In] [MarshalAs(UnmanagedType.BStr)] System.String Str, [In] bool CaseSensitive);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000002A)]
+	  public virtual extern void BufferInFlush();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000002B)]
+	  public virtual extern int BufferInRemoveSlice([In] int PosBegin, [In] int PosEnd);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000004)]
+	  public virtual extern byte BufferInGetByte([In] int Position);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000011)]
+	  public virtual extern int AddResponse([In] int ResponseID, [In] int MaxSize, [In] [MarshalAs(UnmanagedType.BStr)] System.String Delimiter, [In] bool CaseSensitive);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000012)]
+	  public virtual extern void EnableResponse([In] int ResponseID);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000013)]
+	  public virtual extern void DisableResponse([In] int ResponseID);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000014)]
+	  public virtual extern void DeleteResponse([In] int ResponseID);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000015)]
+	  public virtual extern void AbortWaitResponse();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000016)]
+	  public virtual extern int BufferInFindUNICODEString([In] int StartPos, [In] [MarshalAs(UnmanagedType.BStr)] System.String Str, [In] bool CaseSensitive);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000017)]
+	  public virtual extern int SendUNICODEString([In] [MarshalAs(UnmanagedType.BStr)] System.String Str);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000018)]
+	  public virtual extern void BufferInAppendData([In] [MarshalAs(UnmanagedType.Struct)] object Data, [In] int DataSize);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000C9)]
+	  public virtual extern int BufferInFindDataPointer([In] int StartPos, [In] int DataPointer, [In] int DataSize, [In] bool CaseSensitive);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000CA)]
+	  public virtual extern void BufferInAppendDataPointer([In] int DataPointer, [In] int DataSize);
+	}
+
+
+	[ComImport()]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComSourceInterfaces("DorroNo.IKDSpeakEvents\0\0")]
+	[Guid("F495696F-AA73-493E-8D45-D33A21AFAAAF")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
+	public class KDSpeakClass : IKDSpeak, KDSpeak, IKDSpeakEvents_Event
+	{
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000001)]
+	  public virtual extern int Speak([In] int DeviceID, [In] [MarshalAs(UnmanagedType.BStr)] System.String Text);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000002)]
+	  public virtual extern void SpeakStop();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000003)]
+	  public virtual extern int SpeakPause();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000004)]
+	  public virtual extern int SpeakContinue();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000005)]
+	  public virtual extern TxSpeakingState SpeakState();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000006)]
+	  public virtual extern int GetVoiceName([In] int VoiceID, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref System.String Name);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000000B)]
+	  [return: MarshalAs(UnmanagedType.BStr)]
+	  public virtual extern System.String GetErrorMsg([In] int MsgID);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000011)]
+	  public virtual extern bool SpeakWaitUntilDone([In] int TimeOut, [In] [Out] ref bool Aborted);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000012)]
+	  public virtual extern int IsSpeakConfigDialogSupported([In] TxTypeOfDlg TypeOfDlg, [In] [Out] ref bool Supported);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000013)]
+	  public virtual extern int SpeakConfigDialog([In] int OwnerWindow, [In] [MarshalAs(UnmanagedType.BStr)] System.String Title, [In] TxTypeOfDlg TypeOfDlg);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x000000CA)]
+	  public virtual extern int PlayGetDevName([In] int DevID, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref System.String Name);
+	}
+
+	#endregion
+}

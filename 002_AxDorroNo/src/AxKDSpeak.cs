@@ -1,0 +1,470 @@
+namespace AxDorroNo
+{
+    using System;
+    using System.ComponentModel;
+    using System.ComponentModel.Design;
+    using System.Drawing.Design;
+    using System.Runtime.InteropServices;
+    using System.Windows.Forms;
+
+    [AxHost.ClsidAttribute("{f495696f-aa73-493e-8d45-d33a21afaaaf}"), DesignTimeVisible(true), DefaultEvent("OnSpeakState")]
+    public class AxKDSpeak : AxHost
+    {
+        private DorroNo.IKDSpeak ocx;
+        private AxKDSpeakEventMulticaster eventMulticaster;
+        private ConnectionPointCookie cookie;
+
+        private IKDSpeakEvents_OnSpeakStateEventHandler speakStateHandler;
+
+        public AxKDSpeak() : base("f495696f-aa73-493e-8d45-d33a21afaaaf")
+        {
+        }
+
+        [DispId(7), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int VoiceID
+        {
+          get
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("VoiceID", AxHost.ActiveXInvokeKind.PropertyGet);
+
+            return ocx.VoiceID;
+          }
+
+          set
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("VoiceID", AxHost.ActiveXInvokeKind.PropertySet);
+
+            ocx.VoiceID = value;
+          }
+        }
+
+        [DispId(8)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int NumberOfVoices
+        {
+          get
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("NumberOfVoices", AxHost.ActiveXInvokeKind.PropertyGet);
+
+            return ocx.NumberOfVoices;
+          }
+        }
+
+        [DispId(9), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool SpeakPunctuation
+        {
+          get
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("SpeakPunctuation", AxHost.ActiveXInvokeKind.PropertyGet);
+
+            return ocx.SpeakPunctuation;
+          }
+
+          set
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("SpeakPunctuation", AxHost.ActiveXInvokeKind.PropertySet);
+
+            ocx.SpeakPunctuation = value;
+          }
+        }
+
+        [DispId(10)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool TextIsXML
+        {
+          get
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("TextIsXML", AxHost.ActiveXInvokeKind.PropertyGet);
+
+            return ocx.TextIsXML;
+          }
+
+          set
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("TextIsXML", AxHost.ActiveXInvokeKind.PropertySet);
+
+            ocx.TextIsXML = value;
+          }
+        }
+
+        [DispId(12), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string Version
+        {
+          get
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("Version", AxHost.ActiveXInvokeKind.PropertyGet);
+
+            return ocx.Version;
+          }
+
+          set
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("Version", AxHost.ActiveXInvokeKind.PropertySet);
+
+            ocx.Version = value;
+          }
+        }
+
+        [DispId(13), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string LicenseName
+        {
+          get
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("LicenseName", AxHost.ActiveXInvokeKind.PropertyGet);
+
+            return ocx.LicenseName;
+          }
+
+          set
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("LicenseName", AxHost.ActiveXInvokeKind.PropertySet);
+
+            ocx.LicenseName = value;
+          }
+        }
+
+        [DispId(14), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string LicenseKey
+        {
+          get
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("LicenseKey", AxHost.ActiveXInvokeKind.PropertyGet);
+
+            return ocx.LicenseKey;
+          }
+
+          set
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("LicenseKey", AxHost.ActiveXInvokeKind.PropertySet);
+
+            ocx.LicenseKey = value;
+          }
+        }
+
+        [DispId(15), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int Rate
+        {
+          get
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("Rate", AxHost.ActiveXInvokeKind.PropertyGet);
+
+            return ocx.Rate;
+          }
+
+          set
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("Rate", AxHost.ActiveXInvokeKind.PropertySet);
+
+            ocx.Rate = value;
+          }
+        }
+
+        [DispId(16), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int Volume
+        {
+          get
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("Volume", AxHost.ActiveXInvokeKind.PropertyGet);
+
+            return ocx.Volume;
+          }
+
+          set
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("Volume", AxHost.ActiveXInvokeKind.PropertySet);
+
+            ocx.Volume = value;
+          }
+        }
+
+        [DispId(201), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int PlayNumberOfDevs
+        {
+          get
+          {
+            if( ocx == null )
+              throw new AxHost.InvalidActiveXStateException("PlayNumberOfDevs", AxHost.ActiveXInvokeKind.PropertyGet);
+
+            return ocx.PlayNumberOfDevs;
+          }
+        }
+
+
+        // Events.
+
+        public event IKDSpeakEvents_OnSpeakStateEventHandler OnSpeakState
+        {
+            add
+            {
+                IKDSpeakEvents_OnSpeakStateEventHandler current = speakStateHandler;
+                IKDSpeakEvents_OnSpeakStateEventHandler previous;
+                do
+                {
+                    previous = current;
+                    var combined = (IKDSpeakEvents_OnSpeakStateEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref speakStateHandler, combined, previous);
+                } while (current != previous);
+            }
+            remove
+            {
+                IKDSpeakEvents_OnSpeakStateEventHandler current = speakStateHandler;
+                IKDSpeakEvents_OnSpeakStateEventHandler previous;
+                do
+                {
+                    previous = current;
+                    var reduced = (IKDSpeakEvents_OnSpeakStateEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref speakStateHandler, reduced, previous);
+                } while (current != previous);
+            }
+        }
+
+
+        // Methods.
+
+        public virtual int Speak(int deviceID, string text)
+        {
+          if( ocx == null )
+            throw new AxHost.InvalidActiveXStateException("Speak", AxHost.ActiveXInvokeKind.MethodInvoke);
+
+          int ret = ocx.Speak(deviceID, text); 
+
+          return ret;
+        }
+
+        public virtual void SpeakStop()
+        {
+          if( ocx == null )
+            throw new AxHost.InvalidActiveXStateException("SpeakStop", AxHost.ActiveXInvokeKind.MethodInvoke);
+
+          ocx.SpeakStop();
+        }
+
+        public virtual int SpeakPause()
+        {
+          if( ocx == null )
+            throw new AxHost.InvalidActiveXStateException("SpeakPause", AxHost.ActiveXInvokeKind.MethodInvoke);
+
+          int ret = ocx.SpeakPause(); 
+
+          return ret;
+        }
+
+        public virtual int SpeakContinue()
+        {
+          if( ocx == null )
+            throw new AxHost.InvalidActiveXStateException("SpeakContinue", AxHost.ActiveXInvokeKind.MethodInvoke);
+
+          int ret = ocx.SpeakContinue(); 
+
+          return ret;
+        }
+
+        public virtual DorroNo.TxSpeakingState SpeakState()
+        {
+          if( ocx == null )
+            throw new AxHost.InvalidActiveXStateException("SpeakState", AxHost.ActiveXInvokeKind.MethodInvoke);
+
+          DorroNo.TxSpeakingState ret = ocx.SpeakState(); 
+
+          return ret;
+        }
+
+        public virtual int GetVoiceName(int voiceID, ref string name)
+        {
+          if( ocx == null )
+            throw new AxHost.InvalidActiveXStateException("GetVoiceName", AxHost.ActiveXInvokeKind.MethodInvoke);
+
+          int ret = ocx.GetVoiceName(voiceID, ref name); 
+
+          return ret;
+        }
+
+        public virtual string GetErrorMsg(int msgID)
+        {
+          if( ocx == null )
+            throw new AxHost.InvalidActiveXStateException("GetErrorMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
+
+          string ret = ocx.GetErrorMsg(msgID); 
+
+          return ret;
+        }
+
+        public virtual bool SpeakWaitUntilDone(int timeOut, ref bool aborted)
+        {
+          if( ocx == null )
+            throw new AxHost.InvalidActiveXStateException("SpeakWaitUntilDone", AxHost.ActiveXInvokeKind.MethodInvoke);
+
+          bool ret = ocx.SpeakWaitUntilDone(timeOut, ref aborted); 
+
+          return ret;
+        }
+
+        public virtual int IsSpeakConfigDialogSupported(DorroNo.TxTypeOfDlg typeOfDlg, ref bool supported)
+        {
+          if( ocx == null )
+            throw new AxHost.InvalidActiveXStateException("IsSpeakConfigDialogSupported", AxHost.ActiveXInvokeKind.MethodInvoke);
+
+          int ret = ocx.IsSpeakConfigDialogSupported(typeOfDlg, ref supported); 
+
+          return ret;
+        }
+
+        public virtual int SpeakConfigDialog(int ownerWindow, string title, DorroNo.TxTypeOfDlg typeOfDlg)
+        {
+          if( ocx == null )
+            throw new AxHost.InvalidActiveXStateException("SpeakConfigDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
+
+          int ret = ocx.SpeakConfigDialog(ownerWindow, title, typeOfDlg); 
+
+          return ret;
+        }
+
+        public virtual int PlayGetDevName(int devID, ref string name)
+        {
+          if( ocx == null )
+            throw new AxHost.InvalidActiveXStateException("PlayGetDevName", AxHost.ActiveXInvokeKind.MethodInvoke);
+
+          int ret = ocx.PlayGetDevName(devID, ref name); 
+
+          return ret;
+        }
+
+
+        protected override void CreateSink()
+        {
+          // Create an instance of the event sink class.
+          try
+          {
+            this.eventMulticaster = new AxKDSpeakEventMulticaster(this);
+            this.cookie = new ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(DorroNo.IKDSpeakEvents));
+          }
+          catch( Exception ) // Yes, choke.
+          {
+          }
+        }
+
+        protected override void DetachSink()
+        {
+          try
+          {
+            this.cookie.Disconnect();
+          }
+          catch( Exception ) // Yes, choke.
+          {
+          }
+        }
+
+        protected override void AttachInterfaces()
+        {
+            try
+            {
+                this.ocx = (DorroNo.IKDSpeak)this.GetOcx();
+            }
+            catch (Exception ) // Yes, choke.
+            {
+            }
+        }
+
+        // Here all of the wrappers are raised for the associated DorroNo events.
+        internal void RaiseOnOnSpeakState(object sender, IKDSpeakEvents_OnSpeakStateEvent e)
+        {
+            if (speakStateHandler != null)
+                speakStateHandler(sender, e);
+
+        }
+
+    }
+
+
+    // Event classes.
+    public class IKDSpeakEvents_OnSpeakStateEvent
+    {
+        public DorroNo.TxSpeakState speakState;
+        public string strParam1;
+        public IKDSpeakEvents_OnSpeakStateEvent(DorroNo.TxSpeakState speakState, string strParam1)
+        {
+            this.speakState = speakState;
+            this.strParam1 = strParam1;
+        }
+    }
+
+
+
+    // Event Multicaster
+    [
+		ClassInterface(ClassInterfaceType.None)
+	]
+    public class AxKDSpeakEventMulticaster : DorroNo.IKDSpeakEvents
+    {
+        private AxKDSpeak parent;
+        public AxKDSpeakEventMulticaster(AxKDSpeak parent)
+        {
+            this.parent = parent;
+        }
+
+
+        public virtual void OnSpeakState(DorroNo.TxSpeakState speakState, string strParam1)
+        {
+            IKDSpeakEvents_OnSpeakStateEvent e = new IKDSpeakEvents_OnSpeakStateEvent(speakState, strParam1);
+            parent.RaiseOnOnSpeakState(parent, e);
+        }
+
+    }
+    // Delegates.
+    public delegate void IKDFaxEvents_OnFaxStateEventHandler(object sender, IKDFaxEvents_OnFaxStateEvent e);
+    public delegate void IKDFaxEvents_OnPageProgressEventHandler(object sender, IKDFaxEvents_OnPageProgressEvent e);
+
+    // Delegates.
+    public delegate void IKDFileEvents_OnFileCompProgressEventHandler(object sender, IKDFileEvents_OnFileCompProgressEvent e);
+    public delegate void IKDFileEvents_OnTransferProgressEventHandler(object sender, IKDFileEvents_OnTransferProgressEvent e);
+    public delegate void IKDFileEvents_OnTransferStateEventEventHandler(object sender, IKDFileEvents_OnTransferStateEventEvent e);
+    public delegate void IKDFileEvents_OnTransferValidateReceivedFileEventHandler(object sender, IKDFileEvents_OnTransferValidateReceivedFileEvent e);
+
+    // Delegates.
+    public delegate void IKDListenEvents_OnListenStateEventHandler(object sender, IKDListenEvents_OnListenStateEvent e);
+    public delegate void IKDListenEvents_OnRecognitionEventHandler(object sender, IKDListenEvents_OnRecognitionEvent e);
+    public delegate void IKDListenEvents_OnVUMeterEventHandler(object sender, IKDListenEvents_OnVUMeterEvent e);
+
+    // Delegates.
+    public delegate void IKDPhoneEvents_OnBeforeDisconnectEventHandler(object sender, IKDPhoneEvents_OnBeforeDisconnectEvent e);
+    public delegate void IKDPhoneEvents_OnCallInfoEventHandler(object sender, IKDPhoneEvents_OnCallInfoEvent e);
+    public delegate void IKDPhoneEvents_OnCallStateEventHandler(object sender, IKDPhoneEvents_OnCallStateEvent e);
+    public delegate void IKDPhoneEvents_OnCalledIDEventHandler(object sender, IKDPhoneEvents_OnCalledIDEvent e);
+    public delegate void IKDPhoneEvents_OnCallerIDEventHandler(object sender, IKDPhoneEvents_OnCallerIDEvent e);
+    public delegate void IKDPhoneEvents_OnConsultCallStateEventHandler(object sender, IKDPhoneEvents_OnConsultCallStateEvent e);
+    public delegate void IKDPhoneEvents_OnDigitDetectedEventHandler(object sender, IKDPhoneEvents_OnDigitDetectedEvent e);
+    public delegate void IKDPhoneEvents_OnExtPhoneChangedEventHandler(object sender, IKDPhoneEvents_OnExtPhoneChangedEvent e);
+    public delegate void IKDPhoneEvents_OnFaxToneDetectedEventHandler(object sender, IKDPhoneEvents_OnFaxToneDetectedEvent e);
+    public delegate void IKDPhoneEvents_OnHookStateEventHandler(object sender, IKDPhoneEvents_OnHookStateEvent e);
+    public delegate void IKDPhoneEvents_OnLineStateEventHandler(object sender, IKDPhoneEvents_OnLineStateEvent e);
+    public delegate void IKDPhoneEvents_OnToneDetectedEventHandler(object sender, IKDPhoneEvents_OnToneDetectedEvent e);
+
+    // Delegates.
+    public delegate void IKDSerialPortEvents_OnPortStateEventHandler(object sender, IKDSerialPortEvents_OnPortStateEvent e);
+    public delegate void IKDSerialPortEvents_OnReceiveDataEventHandler(object sender, IKDSerialPortEvents_OnReceiveDataEvent e);
+    public delegate void IKDSerialPortEvents_OnReceiveDataMemEventHandler(object sender, IKDSerialPortEvents_OnReceiveDataMemEvent e);
+    public delegate void IKDSpeakEvents_OnSpeakStateEventHandler(object sender, IKDSpeakEvents_OnSpeakStateEvent e);
+
+    // Delegates.
+    public delegate void IKDVoiceEvents_OnSoundStateEventHandler(object sender, IKDVoiceEvents_OnSoundStateEvent e);
+    public delegate void IKDVoiceEvents_OnTimerPlayEventHandler(object sender, IKDVoiceEvents_OnTimerPlayEvent e);
+    public delegate void IKDVoiceEvents_OnTimerRecEventHandler(object sender, IKDVoiceEvents_OnTimerRecEvent e);
+    public delegate void IKDVoiceEvents_OnVUMeterEventHandler(object sender, IKDVoiceEvents_OnVUMeterEvent e);
+}

@@ -192,5 +192,341 @@ namespace DorroNo
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(226)]
         int ExtPhoneGetDisplay([In, Out, MarshalAs(UnmanagedType.BStr)] ref string DisplayText);
+
+        [DispId(15)]
+        bool AutoDisconnect
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(15)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(15)]
+            [param: In]
+            set;
+        }
+
+        [DispId(18)]
+        int LineHandle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(18)]
+            get;
+        }
+
+        [DispId(20)]
+        int LineID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(20)]
+            get;
+        }
+
+        [DispId(21)]
+        TxMediaMode MediaMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(21)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(21)]
+            [param: In]
+            set;
+        }
+
+        [DispId(22)]
+        TxLinePrivilege LinePrivilege
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(22)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(22)]
+            [param: In]
+            set;
+        }
+
+        [DispId(23)]
+        int WaveRecID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(23)]
+            get;
+        }
+
+        [DispId(24)]
+        int WavePlayID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(24)]
+            get;
+        }
+
+        [DispId(30)]
+        int AuxDevMicGain
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(30)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(30)]
+            [param: In]
+            set;
+        }
+
+        [DispId(31)]
+        int AuxDevSpeakerVolume
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(31)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(31)]
+            [param: In]
+            set;
+        }
+
+        [DispId(33)]
+        int HandsetMicGain
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(33)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(33)]
+            [param: In]
+            set;
+        }
+
+        [DispId(34)]
+        int HandsetSpeakerVolume
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(34)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(34)]
+            [param: In]
+            set;
+        }
+
+        [DispId(36)]
+        string LicenseName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(36)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(36)]
+            [param: In]
+            set;
+        }
+
+        [DispId(37)]
+        string LicenseKey
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(37)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(37)]
+            [param: In]
+            set;
+        }
+
+        [DispId(14)]
+        bool IsConnected
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(14)]
+            get;
+        }
+
+        [DispId(16)]
+        int ControlLink
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(16)]
+            get;
+        }
+
+        [DispId(32)]
+        bool ShowModemIcon
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(32)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(32)]
+            [param: In]
+            set;
+        }
+
+        [DispId(35)]
+        TxModemSpeakerVolume ModemSpeakerVolume
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(35)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(35)]
+            [param: In]
+            set;
+        }
+
+        [DispId(38)]
+        TxModemSpeakerMode ModemSpeakerMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(38)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(38)]
+            [param: In]
+            set;
+        }
+
+        [DispId(19)]
+        int NumberOfLines
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(19)]
+            get;
+        }
+
+        [DispId(42)]
+        int TimeOut
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(42)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(42)]
+            [param: In]
+            set;
+        }
+
+        [DispId(41)]
+        bool WaitForDialTone
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(41)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(41)]
+            [param: In]
+            set;
+        }
+
+        [DispId(29)]
+        bool IsActive
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(29)]
+            get;
+        }
+
+        [DispId(44)]
+        string Version
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(44)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(44)]
+            [param: In]
+            set;
+        }
+
+        [DispId(201)]
+        TxMediaMode CurrentMediaMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(201)]
+            get;
+        }
+
+        [DispId(202)]
+        TxLinePrivilege CurrentLinePrivilege
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(202)]
+            get;
+        }
+
+        [DispId(203)]
+        int CallHandle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(203)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(203)]
+            [param: In]
+            set;
+        }
+
+        [DispId(215)]
+        int NumberOfActiveCalls
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(215)]
+            get;
+        }
+
+        [DispId(216)]
+        int InitialRingNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(216)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(216)]
+            [param: In]
+            set;
+        }
+
+        [DispId(217)]
+        int AddressID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(217)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(217)]
+            [param: In]
+            set;
+        }
+
+        [DispId(227)]
+        int ExtPhoneNumOfRings
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(227)]
+            get;
+        }
+
+        [DispId(228)]
+        int ExtPhoneNumOfLamps
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(228)]
+            get;
+        }
+
+        [DispId(229)]
+        int ExtPhoneNumOfDisplayRows
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(229)]
+            get;
+        }
+
+        [DispId(230)]
+        int ExtPhoneNumOfDisplayCols
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(230)]
+            get;
+        }
     }
 }

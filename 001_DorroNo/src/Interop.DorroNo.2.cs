@@ -136,6 +136,254 @@ namespace DorroNo
         [DispId(202)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void BufferInAppendDataPointer([In] [MarshalAs(UnmanagedType.I4)] int DataPointer, [In] [MarshalAs(UnmanagedType.I4)] int DataSize);
+
+        [DispId(9)]
+        int MaxReceiveSize
+        {
+            [DispId(9)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(9)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(10)]
+        int MaxSendSize
+        {
+            [DispId(10)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(10)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(11)]
+        bool MonitorReceiveData
+        {
+            [DispId(11)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(11)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(12)]
+        bool TimerEnabled
+        {
+            [DispId(12)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(12)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(13)]
+        int TimerInterval
+        {
+            [DispId(13)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(13)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(14)]
+        bool IsOpened
+        {
+            [DispId(14)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+        
+        [DispId(37)]
+        string LicenseKey
+        {
+            [DispId(37)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(37)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(38)]
+        string LicenseName
+        {
+            [DispId(38)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(38)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(44)]
+        int BufferInSize
+        {
+            [DispId(44)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(44)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(47)]
+        int BufferInUsed
+        {
+            [DispId(47)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+        
+        [DispId(48)]
+        bool BufferInEnabled
+        {
+            [DispId(48)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(48)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(49)]
+        TxPortNumber ManualPort
+        {
+            [DispId(49)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(49)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(50)]
+        TxBaudRate ManualBaudRate
+        {
+            [DispId(50)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(50)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(51)]
+        TxDataBits ManualDataBits
+        {
+            [DispId(51)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(51)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(52)]
+        TxStopBits ManualStopBits
+        {
+            [DispId(52)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(52)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(53)]
+        TxParity ManualParity
+        {
+            [DispId(53)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(53)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(54)]
+        TxHwFlowControl ManualHardwareFlow
+        {
+            [DispId(54)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(54)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(55)]
+        TxSwFlowControl ManualSoftwareFlow
+        {
+            [DispId(55)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(55)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(56)]
+        TxDataReceiveAs DataReceiveAs
+        {
+            [DispId(56)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(56)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(57)]
+        int ControlLink
+        {
+            [DispId(57)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+        
+        [DispId(15)]
+        string Version
+        {
+            [DispId(15)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(15)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(203)]
+        int BufferInDataPointer
+        {
+            [DispId(203)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
     }
     
     [ComImport()]
@@ -241,6 +489,118 @@ namespace DorroNo
         int PlayGetDevName(
                           [In] [MarshalAs(UnmanagedType.I4)] int DevID, 
                           [In] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Name);
+
+        [DispId(7)]
+        int VoiceID
+        {
+            [DispId(7)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(7)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(8)]
+        int NumberOfVoices
+        {
+            [DispId(8)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+        
+        [DispId(9)]
+        bool SpeakPunctuation
+        {
+            [DispId(9)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(9)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(10)]
+        bool TextIsXML
+        {
+            [DispId(10)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(10)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(12)]
+        string Version
+        {
+            [DispId(12)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(12)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(13)]
+        string LicenseName
+        {
+            [DispId(13)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(13)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(14)]
+        string LicenseKey
+        {
+            [DispId(14)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(14)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(15)]
+        int Rate
+        {
+            [DispId(15)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(15)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(16)]
+        int Volume
+        {
+            [DispId(16)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(16)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(201)]
+        int PlayNumberOfDevs
+        {
+            [DispId(201)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
     }
     
     [ComImport()]

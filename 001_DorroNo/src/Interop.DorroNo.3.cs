@@ -126,6 +126,16 @@ namespace DorroNo
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(213)]
         public virtual extern void MemoryRelease([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I4)] int MemoryPointer);
+
+        public virtual extern event global::DorroNo.IKDVoiceEvents_OnSoundStateEventHandler OnSoundState;
+        
+        public virtual extern event global::DorroNo.IKDVoiceEvents_OnTimerPlayEventHandler OnTimerPlay;
+        
+        public virtual extern event global::DorroNo.IKDVoiceEvents_OnTimerRecEventHandler OnTimerRec;
+        
+        public virtual extern event global::DorroNo.IKDVoiceEvents_OnSilenceDetectedEventHandler OnSilenceDetected;
+        
+        public virtual extern event global::DorroNo.IKDVoiceEvents_OnVUMeterEventHandler OnVUMeter;
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -194,6 +204,408 @@ namespace DorroNo
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I4)]
         [global::System.Runtime.InteropServices.DispIdAttribute(12)]
         public virtual extern int MixWithFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I4)] int InsertedFileVol, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.VariantBool)] bool Repeatedly);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(13)]
+        public virtual extern uint OutOfRangeWaveColor
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(13)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(13)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(14)]
+        public virtual extern uint OutOfRangeBackColor
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(14)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(14)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(15)]
+        public virtual extern uint InRangeWaveColor
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(15)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(15)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual extern uint InRangeBackColor
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(16)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(16)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(17)]
+        public virtual extern uint SelectionWaveColor
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(17)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(17)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(18)]
+        public virtual extern uint SelectionBackColor
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(18)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(18)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(19)]
+        public virtual extern uint PositionLineColor
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(19)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(19)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(20)]
+        public virtual extern int Position
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(20)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(20)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(21)]
+        public virtual extern int PositionMin
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(21)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(21)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(22)]
+        public virtual extern int PositionMax
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(22)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(22)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(23)]
+        public virtual extern int SelStart
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(23)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(24)]
+        public virtual extern int SelEnd
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(24)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(25)]
+        public virtual extern string PositionAsTime
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(25)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(26)]
+        public virtual extern string PositionMinAsTime
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(26)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(27)]
+        public virtual extern string PositionMaxAsTime
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(27)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(28)]
+        public virtual extern string SelStartAsTime
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(28)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(29)]
+        public virtual extern string SelEndAsTime
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(29)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(30)]
+        public virtual extern bool IsEmpty
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(30)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(31)]
+        public virtual extern int WaveSize
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(31)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(32)]
+        public virtual extern string WaveFileName
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(32)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(33)]
+        public virtual extern float WaveZoom
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(33)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(34)]
+        public virtual extern TxTimeFormat TimeFormat
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(34)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(34)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(35)]
+        public virtual extern uint MarginColor
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(35)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(35)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(36)]
+        public virtual extern int MarginSize
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(36)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(36)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(37)]
+        public virtual extern bool MouseCanSetPosition
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(37)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(37)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(38)]
+        public virtual extern bool MouseCanSetPositionLimits
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(38)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(38)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(39)]
+        public virtual extern bool MouseCanSetSelection
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(39)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(39)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(40)]
+        public virtual extern int WaveSamplesPerSec
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(40)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(41)]
+        public virtual extern int WaveChannels
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(41)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(42)]
+        public virtual extern int WaveBitsPerSample
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(42)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(44)]
+        public virtual extern bool Visible
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(44)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(44)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(68)]
+        public virtual extern string LicenseKey
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(68)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(68)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(69)]
+        public virtual extern string LicenseName
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(69)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(69)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(70)]
+        public virtual extern int HorzScrollBarPos
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(70)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(70)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(71)]
+        public virtual extern int HorzScrollBarSize
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(71)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(71)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(45)]
+        public virtual extern bool CanPaste
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(45)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(48)]
+        public virtual extern bool CanCopy
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(48)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern string Version
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        public virtual extern event global::DorroNo.IKDWaveEditorEvents_OnPositionChangeEventHandler OnPositionChange;
+        
+        public virtual extern event global::DorroNo.IKDWaveEditorEvents_OnPositionMinChangeEventHandler OnPositionMinChange;
+        
+        public virtual extern event global::DorroNo.IKDWaveEditorEvents_OnPositionMaxChangeEventHandler OnPositionMaxChange;
+        
+        public virtual extern event global::DorroNo.IKDWaveEditorEvents_OnSelectionChangeEventHandler OnSelectionChange;
+        
+        public virtual extern event global::DorroNo.IKDWaveEditorEvents_OnEditChangeEventHandler OnEditChange;
     }
 
     [global::System.Runtime.InteropServices.GuidAttribute("F1A0A464-175F-4ADC-B464-FEA9D61F8774")]

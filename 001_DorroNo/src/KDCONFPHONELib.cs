@@ -186,6 +186,370 @@ namespace DorroNo
 	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
 	  [DispId(0x000000E2)]
 	  public virtual extern int ExtPhoneGetDisplay([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref System.String DisplayText);
+
+	  [DispId(0x0000000F)]
+	  public virtual extern bool AutoDisconnect
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000F)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000F)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000012)]
+	  public virtual extern int LineHandle
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000012)]
+	    get;
+	  }
+
+	  [DispId(0x00000014)]
+	  public virtual extern int LineID
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000014)]
+	    get;
+	  }
+
+	  [DispId(0x00000015)]
+	  public virtual extern TxMediaMode MediaMode
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000015)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000015)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000016)]
+	  public virtual extern TxLinePrivilege LinePrivilege
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000016)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000016)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000017)]
+	  public virtual extern int WaveRecID
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000017)]
+	    get;
+	  }
+
+	  [DispId(0x00000018)]
+	  public virtual extern int WavePlayID
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000018)]
+	    get;
+	  }
+
+	  [DispId(0x0000001E)]
+	  public virtual extern int AuxDevMicGain
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000001E)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000001E)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000001F)]
+	  public virtual extern int AuxDevSpeakerVolume
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000001F)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000001F)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000021)]
+	  public virtual extern int HandsetMicGain
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000021)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000021)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000022)]
+	  public virtual extern int HandsetSpeakerVolume
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000022)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000022)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000024)]
+	  public virtual extern string LicenseName
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000024)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000024)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000025)]
+	  public virtual extern string LicenseKey
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000025)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000025)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000000E)]
+	  public virtual extern bool IsConnected
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000E)]
+	    get;
+	  }
+
+	  [DispId(0x00000010)]
+	  public virtual extern int ControlLink
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000010)]
+	    get;
+	  }
+
+	  [DispId(0x00000020)]
+	  public virtual extern bool ShowModemIcon
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000020)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000020)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000023)]
+	  public virtual extern TxModemSpeakerVolume ModemSpeakerVolume
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000023)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000023)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000026)]
+	  public virtual extern TxModemSpeakerMode ModemSpeakerMode
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000026)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000026)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000013)]
+	  public virtual extern int NumberOfLines
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000013)]
+	    get;
+	  }
+
+	  [DispId(0x0000002A)]
+	  public virtual extern int TimeOut
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000002A)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000002A)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000029)]
+	  public virtual extern bool WaitForDialTone
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000029)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000029)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000001D)]
+	  public virtual extern bool IsActive
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000001D)]
+	    get;
+	  }
+
+	  [DispId(0x0000002C)]
+	  public virtual extern string Version
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000002C)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000002C)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x000000C9)]
+	  public virtual extern TxMediaMode CurrentMediaMode
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000C9)]
+	    get;
+	  }
+
+	  [DispId(0x000000CA)]
+	  public virtual extern TxLinePrivilege CurrentLinePrivilege
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000CA)]
+	    get;
+	  }
+
+	  [DispId(0x000000CB)]
+	  public virtual extern int CallHandle
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000CB)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000CB)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x000000D7)]
+	  public virtual extern int NumberOfActiveCalls
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000D7)]
+	    get;
+	  }
+
+	  [DispId(0x000000D8)]
+	  public virtual extern int InitialRingNumber
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000D8)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000D8)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x000000D9)]
+	  public virtual extern int AddressID
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000D9)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000D9)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x000000E3)]
+	  public virtual extern int ExtPhoneNumOfRings
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000E3)]
+	    get;
+	  }
+
+	  [DispId(0x000000E4)]
+	  public virtual extern int ExtPhoneNumOfLamps
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000E4)]
+	    get;
+	  }
+
+	  [DispId(0x000000E5)]
+	  public virtual extern int ExtPhoneNumOfDisplayRows
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000E5)]
+	    get;
+	  }
+
+	  [DispId(0x000000E6)]
+	  public virtual extern int ExtPhoneNumOfDisplayCols
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000E6)]
+	    get;
+	  }
+
+	  public virtual extern event IKDPhoneEvents_OnLineStateEventHandler OnLineState;
+
+	  public virtual extern event IKDPhoneEvents_OnBeforeDisconnectEventHandler OnBeforeDisconnect;
+
+	  public virtual extern event IKDPhoneEvents_OnDigitDetectedEventHandler OnDigitDetected;
+
+	  public virtual extern event IKDPhoneEvents_OnFaxToneDetectedEventHandler OnFaxToneDetected;
+
+	  public virtual extern event IKDPhoneEvents_OnCallerIDEventHandler OnCallerID;
+
+	  public virtual extern event IKDPhoneEvents_OnHookStateEventHandler OnHookState;
+
+	  public virtual extern event IKDPhoneEvents_OnExtDevAuxChangedEventHandler OnExtDevAuxChanged;
+
+	  public virtual extern event IKDPhoneEvents_OnExtDevHandSetChangedEventHandler OnExtDevHandSetChanged;
+
+	  public virtual extern event IKDPhoneEvents_OnConsultCallStateEventHandler OnConsultCallState;
+
+	  public virtual extern event IKDPhoneEvents_OnCalledIDEventHandler OnCalledID;
+
+	  public virtual extern event IKDPhoneEvents_OnCallStateEventHandler OnCallState;
+
+	  public virtual extern event IKDPhoneEvents_OnCallInfoEventHandler OnCallInfo;
+
+	  public virtual extern event IKDPhoneEvents_OnToneDetectedEventHandler OnToneDetected;
+
+	  public virtual extern event IKDPhoneEvents_OnExtPhoneChangedEventHandler OnExtPhoneChanged;
 	}
 
 	[ComImport()]
@@ -291,6 +655,262 @@ namespace DorroNo
 	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
 	  [DispId(0x000000CA)]
 	  public virtual extern void BufferInAppendDataPointer([In] int DataPointer, [In] int DataSize);
+
+	  [DispId(0x00000009)]
+	  public virtual extern int MaxReceiveSize
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000009)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000009)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000000A)]
+	  public virtual extern int MaxSendSize
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000A)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000A)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000000B)]
+	  public virtual extern bool MonitorReceiveData
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000B)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000B)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000000C)]
+	  public virtual extern bool TimerEnabled
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000C)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000C)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000000D)]
+	  public virtual extern int TimerInterval
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000D)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000D)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000000E)]
+	  public virtual extern bool IsOpened
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000E)]
+	    get;
+	  }
+
+	  [DispId(0x00000025)]
+	  public virtual extern string LicenseKey
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000025)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000025)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000026)]
+	  public virtual extern string LicenseName
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000026)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000026)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000002C)]
+	  public virtual extern int BufferInSize
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000002C)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000002C)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000002F)]
+	  public virtual extern int BufferInUsed
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000002F)]
+	    get;
+	  }
+
+	  [DispId(0x00000030)]
+	  public virtual extern bool BufferInEnabled
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000030)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000030)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000031)]
+	  public virtual extern TxPortNumber ManualPort
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000031)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000031)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000032)]
+	  public virtual extern TxBaudRate ManualBaudRate
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000032)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000032)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000033)]
+	  public virtual extern TxDataBits ManualDataBits
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000033)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000033)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000034)]
+	  public virtual extern TxStopBits ManualStopBits
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000034)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000034)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000035)]
+	  public virtual extern TxParity ManualParity
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000035)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000035)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000036)]
+	  public virtual extern TxHwFlowControl ManualHardwareFlow
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000036)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000036)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000037)]
+	  public virtual extern TxSwFlowControl ManualSoftwareFlow
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000037)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000037)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000038)]
+	  public virtual extern TxDataReceiveAs DataReceiveAs
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000038)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000038)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000039)]
+	  public virtual extern int ControlLink
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000039)]
+	    get;
+	  }
+
+	  [DispId(0x0000000F)]
+	  public virtual extern string Version
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000F)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000F)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x000000CB)]
+	  public virtual extern int BufferInDataPointer
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000CB)]
+	    get;
+	  }
+
+	  public virtual extern event IKDSerialPortEvents_OnTimerEventHandler OnTimer;
+
+	  public virtual extern event IKDSerialPortEvents_OnReceiveDataEventHandler OnReceiveData;
+
+	  public virtual extern event IKDSerialPortEvents_OnPortStateEventHandler OnPortState;
+
+	  public virtual extern event IKDSerialPortEvents_OnReceiveDataMemEventHandler OnReceiveDataMem;
 	}
 
 
@@ -345,6 +965,120 @@ namespace DorroNo
 	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
 	  [DispId(0x000000CA)]
 	  public virtual extern int PlayGetDevName([In] int DevID, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref System.String Name);
+
+	  [DispId(0x00000007)]
+	  public virtual extern int VoiceID
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000007)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000007)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000008)]
+	  public virtual extern int NumberOfVoices
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000008)]
+	    get;
+	  }
+
+	  [DispId(0x00000009)]
+	  public virtual extern bool SpeakPunctuation
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000009)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000009)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000000A)]
+	  public virtual extern bool TextIsXML
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000A)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000A)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000000C)]
+	  public virtual extern string Version
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000C)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000C)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000000D)]
+	  public virtual extern string LicenseName
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000D)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000D)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000000E)]
+	  public virtual extern string LicenseKey
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000E)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000E)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000000F)]
+	  public virtual extern int Rate
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000F)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000000F)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000010)]
+	  public virtual extern int Volume
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000010)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000010)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x000000C9)]
+	  public virtual extern int PlayNumberOfDevs
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x000000C9)]
+	    get;
+	  }
+
+	  public virtual extern event IKDSpeakEvents_OnSpeakStateEventHandler OnSpeakState;
 	}
 
 	#endregion

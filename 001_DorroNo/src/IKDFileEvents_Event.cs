@@ -1,0 +1,18 @@
+using System.Runtime.InteropServices;
+
+namespace DorroNo
+{
+    [ComEventInterface(typeof(IKDFileEvents), typeof(IKDFileEvents_EventProvider))]
+    [TypeLibType((short) 16)]
+    [ComVisible(false)]
+    public interface IKDFileEvents_Event
+    {
+        event IKDFileEvents_OnTransferValidateReceivedFileEventHandler OnTransferValidateReceivedFile;
+
+        event IKDFileEvents_OnTransferStateEventEventHandler OnTransferStateEvent;
+
+        event IKDFileEvents_OnTransferProgressEventHandler OnTransferProgress;
+
+        event IKDFileEvents_OnFileCompProgressEventHandler OnFileCompProgress;
+    }
+}

@@ -1,0 +1,69 @@
+namespace DorroNo
+{
+	using System;
+	using System.Runtime.InteropServices;
+
+	internal sealed partial class IKDSerialPortEvents_EventProvider
+	{
+		/// <summary>
+		/// The _Event interface's events, through which the runtime subscribes a coclass's
+		/// handlers: each one runs the matching add_ or remove_ method.
+		/// </summary>
+		event IKDSerialPortEvents_OnTimerEventHandler IKDSerialPortEvents_Event.OnTimer
+		{
+			add { this.add_OnTimer (value); }
+			remove { this.remove_OnTimer (value); }
+		}
+
+		event IKDSerialPortEvents_OnReceiveDataEventHandler IKDSerialPortEvents_Event.OnReceiveData
+		{
+			add { this.add_OnReceiveData (value); }
+			remove { this.remove_OnReceiveData (value); }
+		}
+
+		event IKDSerialPortEvents_OnPortStateEventHandler IKDSerialPortEvents_Event.OnPortState
+		{
+			add { this.add_OnPortState (value); }
+			remove { this.remove_OnPortState (value); }
+		}
+
+		event IKDSerialPortEvents_OnReceiveDataMemEventHandler IKDSerialPortEvents_Event.OnReceiveDataMem
+		{
+			add { this.add_OnReceiveDataMem (value); }
+			remove { this.remove_OnReceiveDataMem (value); }
+		}
+
+		/// <summary>
+		/// Stands for the finalizer: under the provider's lock, unadvises every listed helper by its
+		/// cookie, releases the connection point and clears both fields. Nothing it meets escapes it.
+		/// </summary>
+		public void Finalize ()
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter (this, ref lockTaken);
+				if (this.m_ConnectionPoint != null)
+				{
+					foreach (IKDSerialPortEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise (sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject (this.m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				this.m_ConnectionPoint = null;
+				this.m_aEventSinkHelpers = null;
+				if (lockTaken)
+				{
+					System.Threading.Monitor.Exit (this);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using System.Runtime.InteropServices;
+
+namespace DorroNo
+{
+    [TypeLibType((short) 16)]
+    [ComVisible(false)]
+    public interface IKDVoiceEvents_Event
+    {
+        event IKDVoiceEvents_OnSoundStateEventHandler OnSoundState;
+
+        event IKDVoiceEvents_OnTimerPlayEventHandler OnTimerPlay;
+
+        event IKDVoiceEvents_OnTimerRecEventHandler OnTimerRec;
+
+        event IKDVoiceEvents_OnSilenceDetectedEventHandler OnSilenceDetected;
+
+        event IKDVoiceEvents_OnVUMeterEventHandler OnVUMeter;
+    }
+}

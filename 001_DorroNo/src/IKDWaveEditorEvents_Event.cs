@@ -1,0 +1,19 @@
+using System.Runtime.InteropServices;
+
+namespace DorroNo
+{
+    [TypeLibType((short) 16)]
+    [ComVisible(false)]
+    public interface IKDWaveEditorEvents_Event
+    {
+        event IKDWaveEditorEvents_OnPositionChangeEventHandler OnPositionChange;
+
+        event IKDWaveEditorEvents_OnPositionMinChangeEventHandler OnPositionMinChange;
+
+        event IKDWaveEditorEvents_OnPositionMaxChangeEventHandler OnPositionMaxChange;
+
+        event IKDWaveEditorEvents_OnSelectionChangeEventHandler OnSelectionChange;
+
+        event IKDWaveEditorEvents_OnEditChangeEventHandler OnEditChange;
+    }
+}

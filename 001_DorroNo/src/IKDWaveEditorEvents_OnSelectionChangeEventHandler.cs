@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace DorroNo
+{
+    [ComVisible(false)]
+    public delegate void IKDWaveEditorEvents_OnSelectionChangeEventHandler();
+}

@@ -384,6 +384,173 @@ namespace DorroNo
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
+
+        [DispId(301)]
+        TxBaudRate Baudrate
+        {
+            [DispId(301)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(301)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(302)]
+        TxDataBits DataBits
+        {
+            [DispId(302)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(302)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(303)]
+        TxParity Parity
+        {
+            [DispId(303)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(303)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(304)]
+        TxStopBits StopBits
+        {
+            [DispId(304)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(304)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(305)]
+        TxHwFlowControl FlowControl
+        {
+            [DispId(305)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [DispId(305)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(306)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void Init();
+        
+        [DispId(307)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int Open();
+        
+        [DispId(308)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int OpenPort2([In] [MarshalAs(UnmanagedType.I4)] int PortHandle, [In] System.IntPtr NotificationWindow);
+        
+        [DispId(309)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int OpenEx([Out] [MarshalAs(UnmanagedType.I4)] out int PortHandle);
+        
+        [DispId(310)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int OpenComEx([In] [MarshalAs(UnmanagedType.I4)] int PortNumber, [Out] [MarshalAs(UnmanagedType.I4)] out int PortHandle);
+        
+        [DispId(311)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int WriteString([In] [MarshalAs(UnmanagedType.BStr)] string InputStr);
+        
+        [DispId(312)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int WriteString2([In] [MarshalAs(UnmanagedType.I4)] int PortHandle, [In] [MarshalAs(UnmanagedType.BStr)] string InputStr);
+        
+        [DispId(313)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int WriteDataMem2([In] [MarshalAs(UnmanagedType.I4)] int PortHandle, [In] [MarshalAs(UnmanagedType.I4)] int MemoryPointer, [In] [MarshalAs(UnmanagedType.I4)] int DataSize);
+        
+        [DispId(314)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int AllocInternalBuffer([In] [MarshalAs(UnmanagedType.I4)] int PortHandle, [In] [MarshalAs(UnmanagedType.I4)] int MaxReadCount);
+        
+        [DispId(315)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void ReadString([Out] [MarshalAs(UnmanagedType.BStr)] out string Str, [In] [MarshalAs(UnmanagedType.I4)] int MaxCount);
+        
+        [DispId(316)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int ReadBytes2([In] [MarshalAs(UnmanagedType.I4)] int PortHandle, [In] [MarshalAs(UnmanagedType.I4)] int MaxCount);
+        
+        [DispId(317)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ReadString2([In] [MarshalAs(UnmanagedType.I4)] int PortHandle, [In] [MarshalAs(UnmanagedType.BStr)] string Str);
+        
+        [DispId(318)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void PauseOnReceiveData([In] [MarshalAs(UnmanagedType.I4)] int PortHandle);
+        
+        [DispId(319)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void ResumeOnReceiveData([In] [MarshalAs(UnmanagedType.I4)] int PortHandle);
+        
+        [DispId(320)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string PrintString([In] [MarshalAs(UnmanagedType.I4)] int DisplayHandle, [In] [MarshalAs(UnmanagedType.BStr)] string Str);
+        
+        [DispId(321)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int VScroll([In] [MarshalAs(UnmanagedType.I4)] int DisplayHandle, [In] [MarshalAs(UnmanagedType.I4)] int ScrollPosition);
+        
+        [DispId(322)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void Clear([In] [MarshalAs(UnmanagedType.I4)] int DisplayHandle);
+        
+        [DispId(323)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int SetCustomDisplayColors([In] [MarshalAs(UnmanagedType.I4)] int DisplayHandle, [In] [MarshalAs(UnmanagedType.I4)] int BkColor, [In] [MarshalAs(UnmanagedType.I4)] int NormalColor, [In] [MarshalAs(UnmanagedType.I4)] int BoldColor, [In] [MarshalAs(UnmanagedType.I4)] int CtrlColor, [In] [MarshalAs(UnmanagedType.I4)] int NormalBullet, [In] [MarshalAs(UnmanagedType.I4)] int BoldBullet, [In] [MarshalAs(UnmanagedType.I4)] int CtrlBullet);
+        
+        [DispId(324)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void CreateBitmapBackground([In] [MarshalAs(UnmanagedType.I4)] int DisplayHandle, [In] [MarshalAs(UnmanagedType.BStr)] string BitmapFile);
+        
+        [DispId(325)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void CreateFont([In] [MarshalAs(UnmanagedType.I4)] int DisplayHandle, [In] [MarshalAs(UnmanagedType.BStr)] string FontName, [In] [MarshalAs(UnmanagedType.I4)] int Height, [In] [MarshalAs(UnmanagedType.I4)] int Weight, [In] [MarshalAs(UnmanagedType.I4)] int StrikeOut);
+        
+        [DispId(326)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int SetFormatMode([In] [MarshalAs(UnmanagedType.I4)] int DisplayHandle, [In] [MarshalAs(UnmanagedType.I4)] int Ansi, [In] [MarshalAs(UnmanagedType.I4)] int ForceCaps, [In] [MarshalAs(UnmanagedType.I4)] int LineFeed, [In] [MarshalAs(UnmanagedType.I4)] int LocalEcho, [In] [MarshalAs(UnmanagedType.I4)] int Bullets, [In] [MarshalAs(UnmanagedType.I4)] int History, [In] [MarshalAs(UnmanagedType.I4)] int SingleLine, [In] [MarshalAs(UnmanagedType.I4)] int ScrollToCaret);
+        
+        [DispId(327)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void CopyFromDisplay([In] [MarshalAs(UnmanagedType.I4)] int DisplayHandle);
+        
+        [DispId(328)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.I4)]
+        int ClosePort([In] [MarshalAs(UnmanagedType.I4)] int PortHandle);
     }
     
     [ComImport()]

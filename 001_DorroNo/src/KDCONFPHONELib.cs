@@ -904,6 +904,160 @@ namespace DorroNo
 	    get;
 	  }
 
+	  [DispId(0x0000012D)]
+	  public virtual extern TxBaudRate Baudrate
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000012D)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000012D)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000012E)]
+	  public virtual extern TxDataBits DataBits
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000012E)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000012E)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x0000012F)]
+	  public virtual extern TxParity Parity
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000012F)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x0000012F)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000130)]
+	  public virtual extern TxStopBits StopBits
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000130)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000130)]
+	    [param: In]
+	    set;
+	  }
+
+	  [DispId(0x00000131)]
+	  public virtual extern TxHwFlowControl FlowControl
+	  {
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000131)]
+	    get;
+	    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	    [DispId(0x00000131)]
+	    [param: In]
+	    set;
+	  }
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000132)]
+	  public virtual extern void Init();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000133)]
+	  public virtual extern int Open();
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000134)]
+	  public virtual extern int OpenPort2([In] int PortHandle, [In] System.IntPtr NotificationWindow);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000135)]
+	  public virtual extern int OpenEx([Out] out int PortHandle);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000136)]
+	  public virtual extern int OpenComEx([In] int PortNumber, [Out] out int PortHandle);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000137)]
+	  public virtual extern int WriteString([In] [MarshalAs(UnmanagedType.BStr)] System.String InputStr);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000138)]
+	  public virtual extern int WriteString2([In] int PortHandle, [In] [MarshalAs(UnmanagedType.BStr)] System.String InputStr);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000139)]
+	  public virtual extern int WriteDataMem2([In] int PortHandle, [In] int MemoryPointer, [In] int DataSize);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000013A)]
+	  public virtual extern int AllocInternalBuffer([In] int PortHandle, [In] int MaxReadCount);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000013B)]
+	  public virtual extern void ReadString([Out] [MarshalAs(UnmanagedType.BStr)] out System.String Str, [In] int MaxCount);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000013C)]
+	  public virtual extern int ReadBytes2([In] int PortHandle, [In] int MaxCount);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000013D)]
+	  [return: MarshalAs(UnmanagedType.BStr)]
+	  public virtual extern System.String ReadString2([In] int PortHandle, [In] [MarshalAs(UnmanagedType.BStr)] System.String Str);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000013E)]
+	  public virtual extern void PauseOnReceiveData([In] int PortHandle);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x0000013F)]
+	  public virtual extern void ResumeOnReceiveData([In] int PortHandle);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000140)]
+	  [return: MarshalAs(UnmanagedType.BStr)]
+	  public virtual extern System.String PrintString([In] int DisplayHandle, [In] [MarshalAs(UnmanagedType.BStr)] System.String Str);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000141)]
+	  public virtual extern int VScroll([In] int DisplayHandle, [In] int ScrollPosition);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000142)]
+	  public virtual extern void Clear([In] int DisplayHandle);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000143)]
+	  public virtual extern int SetCustomDisplayColors([In] int DisplayHandle, [In] int BkColor, [In] int NormalColor, [In] int BoldColor, [In] int CtrlColor, [In] int NormalBullet, [In] int BoldBullet, [In] int CtrlBullet);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000144)]
+	  public virtual extern void CreateBitmapBackground([In] int DisplayHandle, [In] [MarshalAs(UnmanagedType.BStr)] System.String BitmapFile);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000145)]
+	  public virtual extern void CreateFont([In] int DisplayHandle, [In] [MarshalAs(UnmanagedType.BStr)] System.String FontName, [In] int Height, [In] int Weight, [In] int StrikeOut);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000146)]
+	  public virtual extern int SetFormatMode([In] int DisplayHandle, [In] int Ansi, [In] int ForceCaps, [In] int LineFeed, [In] int LocalEcho, [In] int Bullets, [In] int History, [In] int SingleLine, [In] int ScrollToCaret);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000147)]
+	  public virtual extern void CopyFromDisplay([In] int DisplayHandle);
+
+	  [MethodImplAttribute(MethodImplOptions.InternalCall)]
+	  [DispId(0x00000148)]
+	  public virtual extern int ClosePort([In] int PortHandle);
+
 	  public virtual extern event IKDSerialPortEvents_OnTimerEventHandler OnTimer;
 
 	  public virtual extern event IKDSerialPortEvents_OnReceiveDataEventHandler OnReceiveData;

@@ -27,20 +27,7 @@ namespace AxDorroNo {
 	/**
 	 * ActiveX control initially based on the DorroNo.KDSerialPort coclass.
 	 */
-	[
-	DefaultEvent("OnReceiveData"), 
-	DesignTimeVisible(true), 
-	ClsidAttribute("{34442a2f-f472-4420-8089-10f816c1adf1}")
-	]
-	public class AxKDSerialPort : System.Windows.Forms.AxHost {
-		/**
-		 * Declare an instance of the object it wraps
-		 */
-		private DorroNo.IKDSerialPort ocx = null;
-			
-		private AxKDSerialPortEventMulticaster eventMulticaster = null;
-		private ConnectionPointCookie cookie;
-
+	public partial class AxKDSerialPort {
 		/**
 		 * The OnTimerEventHandler event handler.
 		 */
@@ -61,53 +48,6 @@ namespace AxDorroNo {
 		 */
 		private IKDSerialPortEvents_OnReceiveDataMemEventHandler onReceiveDataMemEventHandler = null;
 
-		/**
-		 * Initializes a new instance of the AxKDSerialPort class.
-		 * Calls the AxHost(string) constructor, specifying the ActiveX control's CLSID.
-		 */
-		public AxKDSerialPort() : base("34442a2f-f472-4420-8089-10f816c1adf1"){
-		}
-	
-		/**
-		 * Gets or sets the powered by license key as embedded within the parent HTML file.
-.
-		 */
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(30)]
-		public virtual string LicenseKey {
-			get {
-				if (ocx == null) {
-					throw new AxHost.InvalidActiveXStateException("LicenseKey", AxHost.ActiveXInvokeKind.PropertyGet);
-				}
-				return ocx.LicenseKey;
-			}
-			set {
-				if (ocx == null) {
-					throw new AxHost.InvalidActiveXStateException("LicenseKey", AxHost.ActiveXInvokeKind.PropertySet);
-				}
-				ocx.LicenseKey = value;
-			}
-		}
-	
-		/**
-		 * Gets or sets the powered by license name as embedded within the parent HTML file.
-.
-		 */
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(31)]
-		public virtual string LicenseName {
-			get {
-				if (ocx == null) {
-					throw new AxHost.InvalidActiveXStateException("LicenseName", AxHost.ActiveXInvokeKind.PropertyGet);
-				}
-				return ocx.LicenseName;
-			}
-			set {
-				if (ocx == null) {
-					throw new AxHost.InvalidActiveXStateException("LicenseName", AxHost.ActiveXInvokeKind.PropertySet);
-				}
-				ocx.LicenseName = value;
-			}
-		}
-	
 		/**
 		 * Gets or sets the s erial p ort b aud r ate as embedded within the parent HTML file.
 .
@@ -193,7 +133,7 @@ namespace AxDorroNo {
 .
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(13)]
-		public virtual DorroNo.TxFlowControl FlowControl {
+		public virtual DorroNo.TxHwFlowControl FlowControl {
 			get {
 				if (ocx == null) {
 					throw new AxHost.InvalidActiveXStateException("FlowControl", AxHost.ActiveXInvokeKind.PropertyGet);
@@ -205,26 +145,6 @@ namespace AxDorroNo {
 					throw new AxHost.InvalidActiveXStateException("FlowControl", AxHost.ActiveXInvokeKind.PropertySet);
 				}
 				ocx.FlowControl = value;
-			}
-		}
-	
-		/**
-		 * Gets or sets the value of the 'Version' property. Override this with 'new' keyword if you need to shield this inherited property
-.
-		 */
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(14)]
-		public virtual string Version {
-			get {
-				if (ocx == null) {
-					throw new AxHost.InvalidActiveXStateException("Version", AxHost.ActiveXInvokeKind.PropertyGet);
-				}
-				return ocx.Version;
-			}
-			set {
-				if (ocx == null) {
-					throw new AxHost.InvalidActiveXStateException("Version", AxHost.ActiveXInvokeKind.PropertySet);
-				}
-				ocx.Version = value;
 			}
 		}
 	
@@ -389,16 +309,6 @@ namespace AxDorroNo {
 			}
 			int _retVal = ocx.OpenComEx(portNumber, out portHandle);
 			return _retVal;
-		}
-	
-		/**
-		 * Closes the continuosly read port.
-		 */
-		public virtual void Close() {
-			if (ocx == null) {
-				throw new AxHost.InvalidActiveXStateException("Close", AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			ocx.Close();
 		}
 	
 		/**
@@ -603,18 +513,6 @@ namespace AxDorroNo {
 	
 		/**
 		 * 
-		Returns a description (a string) of an error, caused by a previous method call.\n			\n			Consider the following example:\n			\n			<pre>\n			Dim retVal As Integer\n			Dim ErrMsg As String\n			\n			retVal = SerialPort1.Open\n			\n			If retVal <> 0 Then\n			    Let ErrMsg = SerialPort1.GetErrorMsg(retVal)\n			    MsgBox ErrMsg\n			End If\n			</pre>
-		 */
-		public virtual string GetErrorMsg(int msgID) {
-			if (ocx == null) {
-				throw new AxHost.InvalidActiveXStateException("GetErrorMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			string _retVal = ocx.GetErrorMsg(msgID);
-			return _retVal;
-		}
-	
-		/**
-		 * 
 		Closes the port that was specified, by its handle.\n			
 		 */
 		public virtual int ClosePort(int portHandle) {
@@ -625,68 +523,5 @@ namespace AxDorroNo {
 			return _retVal;
 		}
 	
-		protected override void CreateSink() {
-			//Hook up the mulicaster
-			try {
-				eventMulticaster = new AxKDSerialPortEventMulticaster(this);
-				cookie = new ConnectionPointCookie(ocx, eventMulticaster, typeof(DorroNo.IKDSerialPortEvents));
-			}
-			catch(Exception) {
-			}
-		}
-	
-		protected override void DetachSink() {
-			// disconnect  ....
-			try {
-				cookie.Disconnect();
-			}
-			catch(Exception) {
-			}
-		}
-	
-		protected override void AttachInterfaces() {
-			// acquire a reference to the ocx.
-			try {
-				ocx = (DorroNo.IKDSerialPort)GetOcx();
-			}
-			catch(Exception) {
-			}
-		}
-	
-		/**
-		 * Raises the OnOnTimer event.
-		 */
-		internal void RaiseOnOnTimer(object sender, System.EventArgs e) {
-			if (onTimerEventHandler != null) {
-				onTimerEventHandler(sender, e);
-			}
-		}
-	
-		/**
-		 * Raises the OnOnReceiveData event.
-		 */
-		internal void RaiseOnOnReceiveData(object sender, IKDSerialPortEvents_OnReceiveDataEvent e) {
-			if (onReceiveDataEventHandler != null) {
-				onReceiveDataEventHandler(sender, e);
-			}
-		}
-	
-		/**
-		 * Raises the OnOnPortState event.
-		 */
-		internal void RaiseOnOnPortState(object sender, IKDSerialPortEvents_OnPortStateEvent e) {
-			if (onPortStateEventHandler != null) {
-				onPortStateEventHandler(sender, e);
-			}
-		}
-	
-		/**
-		 * Raises the OnOnReceiveDataMem event.
-		 */
-		internal void RaiseOnOnReceiveDataMem(object sender, IKDSerialPortEvents_OnReceiveDataMemEvent e) {
-			if (onReceiveDataMemEventHandler != null) {
-				onReceiveDataMemEventHandler(sender, e);
-			}
-		}
 	}
 }

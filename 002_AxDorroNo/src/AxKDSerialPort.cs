@@ -10,7 +10,7 @@ namespace AxDorroNo
 	[DefaultEvent("OnTimer")]
 	[AxHost.ClsidAttribute("{3458f071-404b-41c5-99ea-7040b86754f2}")]
 	[DesignTimeVisible(true)]
-	public class AxKDSerialPort : AxHost
+	public partial class AxKDSerialPort : AxHost
 	{
 		private DorroNo.IKDSerialPort ocx = null;
 		private AxKDSerialPortEventMulticaster eventMulticaster = null;
@@ -530,21 +530,29 @@ namespace AxDorroNo
 		{
 			if (OnTimer != null)
 				OnTimer(sender, e);
+			if (onTimerEventHandler != null)
+				onTimerEventHandler(sender, e);
 		}
 		internal void RaiseOnOnReceiveData(object sender, IKDSerialPortEvents_OnReceiveDataEvent e)
 		{
 			if (OnReceiveData != null)
 				OnReceiveData(sender, e);
+			if (onReceiveDataEventHandler != null)
+				onReceiveDataEventHandler(sender, e);
 		}
 		internal void RaiseOnOnPortState(object sender, IKDSerialPortEvents_OnPortStateEvent e)
 		{
 			if (OnPortState != null)
 				OnPortState(sender, e);
+			if (onPortStateEventHandler != null)
+				onPortStateEventHandler(sender, e);
 		}
 		internal void RaiseOnOnReceiveDataMem(object sender, IKDSerialPortEvents_OnReceiveDataMemEvent e)
 		{
 			if (OnReceiveDataMem != null)
 				OnReceiveDataMem(sender, e);
+			if (onReceiveDataMemEventHandler != null)
+				onReceiveDataMemEventHandler(sender, e);
 		}
 	}
 	#pragma warning restore 1591

@@ -432,12 +432,6 @@ namespace AxDorroNo
     public delegate void IKDFaxEvents_OnPageProgressEventHandler(object sender, IKDFaxEvents_OnPageProgressEvent e);
 
     // Delegates.
-    public delegate void IKDFileEvents_OnFileCompProgressEventHandler(object sender, IKDFileEvents_OnFileCompProgressEvent e);
-    public delegate void IKDFileEvents_OnTransferProgressEventHandler(object sender, IKDFileEvents_OnTransferProgressEvent e);
-    public delegate void IKDFileEvents_OnTransferStateEventEventHandler(object sender, IKDFileEvents_OnTransferStateEventEvent e);
-    public delegate void IKDFileEvents_OnTransferValidateReceivedFileEventHandler(object sender, IKDFileEvents_OnTransferValidateReceivedFileEvent e);
-
-    // Delegates.
     public delegate void IKDListenEvents_OnListenStateEventHandler(object sender, IKDListenEvents_OnListenStateEvent e);
     public delegate void IKDListenEvents_OnRecognitionEventHandler(object sender, IKDListenEvents_OnRecognitionEvent e);
     public delegate void IKDListenEvents_OnVUMeterEventHandler(object sender, IKDListenEvents_OnVUMeterEvent e);
@@ -457,9 +451,6 @@ namespace AxDorroNo
     public delegate void IKDPhoneEvents_OnToneDetectedEventHandler(object sender, IKDPhoneEvents_OnToneDetectedEvent e);
 
     // Delegates.
-    public delegate void IKDSerialPortEvents_OnPortStateEventHandler(object sender, IKDSerialPortEvents_OnPortStateEvent e);
-    public delegate void IKDSerialPortEvents_OnReceiveDataEventHandler(object sender, IKDSerialPortEvents_OnReceiveDataEvent e);
-    public delegate void IKDSerialPortEvents_OnReceiveDataMemEventHandler(object sender, IKDSerialPortEvents_OnReceiveDataMemEvent e);
     public delegate void IKDSpeakEvents_OnSpeakStateEventHandler(object sender, IKDSpeakEvents_OnSpeakStateEvent e);
 
     // Delegates.
@@ -467,4 +458,105 @@ namespace AxDorroNo
     public delegate void IKDVoiceEvents_OnTimerPlayEventHandler(object sender, IKDVoiceEvents_OnTimerPlayEvent e);
     public delegate void IKDVoiceEvents_OnTimerRecEventHandler(object sender, IKDVoiceEvents_OnTimerRecEvent e);
     public delegate void IKDVoiceEvents_OnVUMeterEventHandler(object sender, IKDVoiceEvents_OnVUMeterEvent e);
+
+    // Event classes.
+    public class IKDFaxEvents_OnFaxStateEvent
+    {
+        public DorroNo.TxFaxState faxState;
+        public int param1;
+
+        public IKDFaxEvents_OnFaxStateEvent(DorroNo.TxFaxState faxState, int param1)
+        {
+            this.faxState = faxState;
+            this.param1 = param1;
+        }
+    }
+
+    public class IKDFaxEvents_OnPageProgressEvent
+    {
+        public DorroNo.TxFaxOperation operation;
+        public int progress;
+
+        public IKDFaxEvents_OnPageProgressEvent(DorroNo.TxFaxOperation operation, int progress)
+        {
+            this.operation = operation;
+            this.progress = progress;
+        }
+    }
+
+    public class IKDListenEvents_OnListenStateEvent
+    {
+        public DorroNo.TxListenState listenState;
+        public int param1;
+
+        public IKDListenEvents_OnListenStateEvent(DorroNo.TxListenState listenState, int param1)
+        {
+            this.listenState = listenState;
+            this.param1 = param1;
+        }
+    }
+
+    public class IKDListenEvents_OnRecognitionEvent
+    {
+        public string result;
+
+        public IKDListenEvents_OnRecognitionEvent(string result)
+        {
+            this.result = result;
+        }
+    }
+
+    public class IKDListenEvents_OnVUMeterEvent
+    {
+        public int level;
+
+        public IKDListenEvents_OnVUMeterEvent(int level)
+        {
+            this.level = level;
+        }
+    }
+
+    public class IKDVoiceEvents_OnSoundStateEvent
+    {
+        public DorroNo.TxSoundState state;
+        public int bytePosition;
+        public int errorNumber;
+
+        public IKDVoiceEvents_OnSoundStateEvent(DorroNo.TxSoundState state, int bytePosition, int errorNumber)
+        {
+            this.state = state;
+            this.bytePosition = bytePosition;
+            this.errorNumber = errorNumber;
+        }
+    }
+
+    public class IKDVoiceEvents_OnTimerPlayEvent
+    {
+        public int bytePosition;
+
+        public IKDVoiceEvents_OnTimerPlayEvent(int bytePosition)
+        {
+            this.bytePosition = bytePosition;
+        }
+    }
+
+    public class IKDVoiceEvents_OnTimerRecEvent
+    {
+        public int bytePosition;
+
+        public IKDVoiceEvents_OnTimerRecEvent(int bytePosition)
+        {
+            this.bytePosition = bytePosition;
+        }
+    }
+
+    public class IKDVoiceEvents_OnVUMeterEvent
+    {
+        public int level;
+
+        public IKDVoiceEvents_OnVUMeterEvent(int level)
+        {
+            this.level = level;
+        }
+    }
 }

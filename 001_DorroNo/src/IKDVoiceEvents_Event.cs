@@ -2,6 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace DorroNo
 {
+    [ComEventInterface(typeof(IKDVoiceEvents), typeof(IKDVoiceEvents_EventProvider))]
     [TypeLibType((short) 16)]
     [ComVisible(false)]
     public interface IKDVoiceEvents_Event

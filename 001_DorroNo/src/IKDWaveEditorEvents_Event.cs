@@ -2,6 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace DorroNo
 {
+    [ComEventInterface(typeof(IKDWaveEditorEvents), typeof(IKDWaveEditorEvents_EventProvider))]
     [TypeLibType((short) 16)]
     [ComVisible(false)]
     public interface IKDWaveEditorEvents_Event

@@ -34,21 +34,18 @@ namespace DorroNo.Stubs
             IMethodCallMessage call = (IMethodCallMessage) msg;
             MethodInfo method = (MethodInfo) call.MethodBase;
             object[] args = call.Args;
-            object answer = null;
+            object answer = method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
             if (method.IsSpecialName && method.Name.StartsWith("set_"))
             {
                 Properties[method.Name.Substring(4)] = args[0];
             }
-            else if (method.IsSpecialName && method.Name.StartsWith("get_") && Properties.TryGetValue(method.Name.Substring(4), out answer))
+            else if (method.IsSpecialName && Properties.ContainsKey(method.Name.Substring(4)))
             {
+                answer = Properties[method.Name.Substring(4)];
             }
-            else
+            else if (!method.IsSpecialName)
             {
-                if (!method.IsSpecialName)
-                {
-                    Calls.Add(new KeyValuePair<string, object[]>(method.Name, (object[]) args.Clone()));
-                }
-                answer = method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+                Calls.Add(new KeyValuePair<string, object[]>(method.Name, (object[]) args.Clone()));
             }
             return new ReturnMessage(answer, args, args.Length, call.LogicalCallContext, call);
         }

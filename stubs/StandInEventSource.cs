@@ -37,7 +37,7 @@ namespace DorroNo.Stubs
             StandInConnectionPoint point;
             if (!points.TryGetValue(iid, out point))
             {
-                point = new StandInConnectionPoint(this, iid);
+                point = new StandInConnectionPoint();
                 points.Add(iid, point);
             }
             return point;
@@ -55,18 +55,10 @@ namespace DorroNo.Stubs
 
     public class StandInConnectionPoint : IConnectionPoint
     {
-        private readonly StandInEventSource container;
-        private readonly Guid iid;
         private int lastCookie;
 
         /// <summary>The advised sinks by their cookies.</summary>
         public readonly Dictionary<int, object> Sinks = new Dictionary<int, object>();
-
-        public StandInConnectionPoint(StandInEventSource container, Guid iid)
-        {
-            this.container = container;
-            this.iid = iid;
-        }
 
         public void Advise(object pUnkSink, out int pdwCookie)
         {
@@ -84,12 +76,12 @@ namespace DorroNo.Stubs
 
         public void GetConnectionInterface(out Guid pIID)
         {
-            pIID = iid;
+            throw new NotSupportedException();
         }
 
         public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
         {
-            ppCPC = container;
+            throw new NotSupportedException();
         }
 
         public void EnumConnections(out IEnumConnections ppEnum)

@@ -73,7 +73,7 @@ namespace AxDorroNo
             {
                 if ((this.ocx == null))
                     throw new AxHost.InvalidActiveXStateException("MediaMode", AxHost.ActiveXInvokeKind.PropertyGet);
-                return ((DorroNo.TxMediaMode)(this.ocx.MediaMode));
+                return this.ocx.MediaMode;
             }
             set
             {
@@ -91,7 +91,7 @@ namespace AxDorroNo
             {
                 if ((this.ocx == null))
                     throw new AxHost.InvalidActiveXStateException("LinePrivilege", AxHost.ActiveXInvokeKind.PropertyGet);
-                return ((DorroNo.TxLinePrivilege)(this.ocx.LinePrivilege));
+                return this.ocx.LinePrivilege;
             }
             set
             {
@@ -283,7 +283,7 @@ namespace AxDorroNo
             {
                 if ((this.ocx == null))
                     throw new AxHost.InvalidActiveXStateException("ModemSpeakerVolume", AxHost.ActiveXInvokeKind.PropertyGet);
-                return ((DorroNo.TxModemSpeakerVolume)(this.ocx.ModemSpeakerVolume));
+                return this.ocx.ModemSpeakerVolume;
             }
             set
             {
@@ -301,7 +301,7 @@ namespace AxDorroNo
             {
                 if ((this.ocx == null))
                     throw new AxHost.InvalidActiveXStateException("ModemSpeakerMode", AxHost.ActiveXInvokeKind.PropertyGet);
-                return ((DorroNo.TxModemSpeakerMode)(this.ocx.ModemSpeakerMode));
+                return this.ocx.ModemSpeakerMode;
             }
             set
             {
@@ -397,7 +397,7 @@ namespace AxDorroNo
             {
                 if ((this.ocx == null))
                     throw new AxHost.InvalidActiveXStateException("CurrentMediaMode", AxHost.ActiveXInvokeKind.PropertyGet);
-                return ((DorroNo.TxMediaMode)(this.ocx.CurrentMediaMode));
+                return this.ocx.CurrentMediaMode;
             }
         }
         
@@ -409,7 +409,7 @@ namespace AxDorroNo
             {
                 if ((this.ocx == null))
                     throw new AxHost.InvalidActiveXStateException("CurrentLinePrivilege", AxHost.ActiveXInvokeKind.PropertyGet);
-                return ((DorroNo.TxLinePrivilege)(this.ocx.CurrentLinePrivilege));
+                return this.ocx.CurrentLinePrivilege;
             }
         }
         

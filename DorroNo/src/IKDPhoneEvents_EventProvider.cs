@@ -43,16 +43,16 @@ namespace DorroNo
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint tmp;
+			IConnectionPoint connectionPoint;
 			// Interface ID handed to FindConnectionPoint, given as 16 raw bytes in the layout the
 			// Guid(byte[]) constructor reads.
 			Guid guid = new Guid(new byte[]{
 				0x78, 0x9a, 0xbe, 0x9e, 0x0f, 0x79, 0x3e, 0x47, 0x9d, 0x1a, 0x8a, 0x9a, 0xa4, 0x94, 0xf0, 0xf5
 			});
-			// FindConnectionPoint reports its result through the out parameter, so it lands in tmp
+			// FindConnectionPoint reports its result through the out parameter, so it lands in connectionPoint
 			// before being stored in the field.
-			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-			m_ConnectionPoint = (IConnectionPoint) tmp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			// Starts a new list only after the lookup succeeded, pairing a non-null connection
 			// point with a usable list.
 			m_aEventSinkHelpers = new ArrayList();
@@ -146,7 +146,7 @@ namespace DorroNo
 							if(count == 1)
 							{
 								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								// Nulling both fields restores the state before the first add, so
 								// the next add runs Init again using the retained container.
 								m_ConnectionPoint = null;
@@ -230,7 +230,7 @@ namespace DorroNo
 							if(count == 1)
 							{
 								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
                     
@@ -306,7 +306,7 @@ namespace DorroNo
 							if(count == 1)
 							{
 								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
                     
@@ -383,7 +383,7 @@ namespace DorroNo
 							if(count == 1)
 							{
 								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
                     
@@ -459,7 +459,7 @@ namespace DorroNo
 							if(count == 1)
 							{
 								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
                     
@@ -535,7 +535,7 @@ namespace DorroNo
 							if(count == 1)
 							{
 								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
                     
@@ -610,7 +610,7 @@ namespace DorroNo
 							if(count == 1)
 							{
 								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
                     
@@ -685,7 +685,7 @@ namespace DorroNo
 							if(count == 1)
 							{
 								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
                     
@@ -760,7 +760,7 @@ namespace DorroNo
 							if(count == 1)
 							{
 								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
                     
@@ -835,7 +835,7 @@ namespace DorroNo
 							if(count == 1)
 							{
 								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
                     
@@ -910,7 +910,7 @@ namespace DorroNo
 							if(count == 1)
 							{
 								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
                     
@@ -985,7 +985,7 @@ namespace DorroNo
 							if(count == 1)
 							{
 								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
                     
@@ -1060,7 +1060,7 @@ namespace DorroNo
 							if(count == 1)
 							{
 								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
                     
@@ -1135,7 +1135,7 @@ namespace DorroNo
 							if(count == 1)
 							{
 								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
                     

@@ -19,7 +19,7 @@ namespace DorroNo
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pples;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
 			System.Guid iid;
 			byte[] iidBytes = new byte[]
 				{229,
@@ -39,10 +39,10 @@ namespace DorroNo
 				135,
 				126};
 
-			pples = null;
+			connectionPoint = null;
 			iid = new System.Guid (iidBytes);
-			this.m_ConnectionPointContainer.FindConnectionPoint (ref iid, out pples);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pples;
+			this.m_ConnectionPointContainer.FindConnectionPoint (ref iid, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList ();
 		}
 

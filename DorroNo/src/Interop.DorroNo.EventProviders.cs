@@ -37,7 +37,7 @@ namespace DorroNo
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pples;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
 			System.Guid iid;
 			// Sixteen bytes for the Guid(byte[]) constructor, which requires exactly 16 and throws
 			// ArgumentException otherwise.
@@ -59,10 +59,10 @@ namespace DorroNo
 				68,
 				146};
 
-			pples = null;
+			connectionPoint = null;
 			iid = new System.Guid (iidBytes);
-			this.m_ConnectionPointContainer.FindConnectionPoint (ref iid, out pples);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pples;
+			this.m_ConnectionPointContainer.FindConnectionPoint (ref iid, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			// Replacing the list is harmless, because Init only runs while m_ConnectionPoint is
 			// null, and remove_ always clears both fields together.
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList ();
@@ -349,7 +349,7 @@ namespace DorroNo
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pples;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
 			System.Guid iid;
 			byte[] iidBytes = new byte[]
 				{18,
@@ -369,10 +369,10 @@ namespace DorroNo
 				20,
 				137};
 
-			pples = null;
+			connectionPoint = null;
 			iid = new System.Guid (iidBytes);
-			this.m_ConnectionPointContainer.FindConnectionPoint (ref iid, out pples);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pples;
+			this.m_ConnectionPointContainer.FindConnectionPoint (ref iid, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList ();
 		}
 
@@ -772,7 +772,7 @@ namespace DorroNo
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pples;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
 			System.Guid iid;
 			byte[] iidBytes = new byte[]
 				{112,
@@ -792,10 +792,10 @@ namespace DorroNo
 				105,
 				161};
 
-			pples = null;
+			connectionPoint = null;
 			iid = new System.Guid (iidBytes);
-			this.m_ConnectionPointContainer.FindConnectionPoint (ref iid, out pples);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pples;
+			this.m_ConnectionPointContainer.FindConnectionPoint (ref iid, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList ();
 		}
 

@@ -452,8 +452,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("FileCompCompress", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.FileCompCompress(sourceFile, fileIndex, destFilePath, destFileName);
-			return _retVal;
+			return ocx.FileCompCompress(sourceFile, fileIndex, destFilePath, destFileName);
 		}
 	
 		/**
@@ -464,8 +463,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("FileCompExpand", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.FileCompExpand(sourceFile, destFilePath, destFileName);
-			return _retVal;
+			return ocx.FileCompExpand(sourceFile, destFilePath, destFileName);
 		}
 	
 		/**
@@ -476,8 +474,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("FileCompGetInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.FileCompGetInfo(fileName, out compressedFileName, out fileIndex, out fileSize);
-			return _retVal;
+			return ocx.FileCompGetInfo(fileName, out compressedFileName, out fileIndex, out fileSize);
 		}
 	
 		/**
@@ -489,8 +486,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("TransferSend", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.TransferSend(kDSerialPortControl, fileNames);
-			return _retVal;
+			return ocx.TransferSend(kDSerialPortControl, fileNames);
 		}
 	
 		/**
@@ -501,8 +497,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("TransferListenModeStart", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.TransferListenModeStart(kDSerialPortControl);
-			return _retVal;
+			return ocx.TransferListenModeStart(kDSerialPortControl);
 		}
 	
 		/**
@@ -524,8 +519,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("GetErrorMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string _retVal = ocx.GetErrorMsg(msgID);
-			return _retVal;
+			return ocx.GetErrorMsg(msgID);
 		}
 	
 		/**
@@ -536,8 +530,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("TransferListenModeExit", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.TransferListenModeExit();
-			return _retVal;
+			return ocx.TransferListenModeExit();
 		}
 	
 		/**
@@ -548,8 +541,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("UNICODEFileExists", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = ocx.UNICODEFileExists(fileName);
-			return _retVal;
+			return ocx.UNICODEFileExists(fileName);
 		}
 	
 		/**
@@ -560,8 +552,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("UNICODEFileChangeExt", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string _retVal = ocx.UNICODEFileChangeExt(fileName, extension);
-			return _retVal;
+			return ocx.UNICODEFileChangeExt(fileName, extension);
 		}
 	
 		/**
@@ -572,8 +563,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("UNICODEFileExtractPath", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string _retVal = ocx.UNICODEFileExtractPath(fileName);
-			return _retVal;
+			return ocx.UNICODEFileExtractPath(fileName);
 		}
 	
 		/**
@@ -584,8 +574,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("UNICODEFileExtractName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string _retVal = ocx.UNICODEFileExtractName(fileName);
-			return _retVal;
+			return ocx.UNICODEFileExtractName(fileName);
 		}
 	
 		protected override void CreateSink() {

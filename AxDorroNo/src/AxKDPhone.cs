@@ -531,198 +531,154 @@ namespace AxDorroNo
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("ExtPhoneSetLamp", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.ExtPhoneSetLamp(buttonLampID, lampMode);
-            return RetValue;
+            return this.ocx.ExtPhoneSetLamp(buttonLampID, lampMode);
         }
         
         public virtual int ExtPhoneSetDisplay(int row, int column, string displayText)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("ExtPhoneSetDisplay", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.ExtPhoneSetDisplay(row, column, displayText);
-            return RetValue;
+            return this.ocx.ExtPhoneSetDisplay(row, column, displayText);
         }
         
         public virtual int ExtPhoneGetRing(ref int ringMode, ref int volume)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("ExtPhoneGetRing", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.ExtPhoneGetRing(ref ringMode, ref volume);
-            return RetValue;
+            return this.ocx.ExtPhoneGetRing(ref ringMode, ref volume);
         }
         
         public virtual int ExtPhoneGetLamp(int buttonLampID, ref int lampMode)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("ExtPhoneGetLamp", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.ExtPhoneGetLamp(buttonLampID, ref lampMode);
-            return RetValue;
+            return this.ocx.ExtPhoneGetLamp(buttonLampID, ref lampMode);
         }
         
         public virtual int ExtPhoneGetDisplay(ref string displayText)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("ExtPhoneGetDisplay", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.ExtPhoneGetDisplay(ref displayText);
-            return RetValue;
+            return this.ocx.ExtPhoneGetDisplay(ref displayText);
         }
         
         public virtual int DialNumber(string number, int connectionRefNum)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("DialNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.DialNumber(number, connectionRefNum);
-            return RetValue;
+            return this.ocx.DialNumber(number, connectionRefNum);
         }
         
         public virtual int Transfer(string number)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("Transfer", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.Transfer(number);
-            return RetValue;
+            return this.ocx.Transfer(number);
         }
         
         public virtual int PickUp(int connectionRefNum)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("PickUp", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.PickUp(connectionRefNum);
-            return RetValue;
+            return this.ocx.PickUp(connectionRefNum);
         }
         
         public virtual int Answer(int connectionRefNum)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("Answer", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.Answer(connectionRefNum);
-            return RetValue;
+            return this.ocx.Answer(connectionRefNum);
         }
         
         public virtual int Hangup()
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("Hangup", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.Hangup();
-            return RetValue;
+            return this.ocx.Hangup();
         }
         
         public virtual int Passthrough(bool enabled)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("Passthrough", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.Passthrough(enabled);
-            return RetValue;
+            return this.ocx.Passthrough(enabled);
         }
         
         public virtual string GetErrorMsg(int msgID)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("GetErrorMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string RetValue;
-            RetValue = this.ocx.GetErrorMsg(msgID);
-            return RetValue;
+            return this.ocx.GetErrorMsg(msgID);
         }
         
         public virtual int GenerateDTMFDigits(string digits)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("GenerateDTMFDigits", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.GenerateDTMFDigits(digits);
-            return RetValue;
+            return this.ocx.GenerateDTMFDigits(digits);
         }
         
         public virtual int GetLineName(int lineID, ref string lineName)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("GetLineName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.GetLineName(lineID, ref lineName);
-            return RetValue;
+            return this.ocx.GetLineName(lineID, ref lineName);
         }
         
         public virtual int LineConfigDialog(int ownerWindow, int lineID)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("LineConfigDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.LineConfigDialog(ownerWindow, lineID);
-            return RetValue;
+            return this.ocx.LineConfigDialog(ownerWindow, lineID);
         }
         
         public virtual int GetCommHandle(ref int commHandle)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("GetCommHandle", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.GetCommHandle(ref commHandle);
-            return RetValue;
+            return this.ocx.GetCommHandle(ref commHandle);
         }
         
         public virtual int GetLineCaps(int lineID, ref int lineCaps)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("GetLineCaps", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.GetLineCaps(lineID, ref lineCaps);
-            return RetValue;
+            return this.ocx.GetLineCaps(lineID, ref lineCaps);
         }
         
         public virtual int AuxDevGetState(ref DorroNo.TxMicSpeakerState value)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("AuxDevGetState", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.AuxDevGetState(ref value);
-            return RetValue;
+            return this.ocx.AuxDevGetState(ref value);
         }
         
         public virtual int AuxDevSetState(DorroNo.TxMicSpeakerState value)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("AuxDevSetState", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.AuxDevSetState(value);
-            return RetValue;
+            return this.ocx.AuxDevSetState(value);
         }
         
         public virtual int HandsetGetState(ref DorroNo.TxMicSpeakerState value)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("HandsetGetState", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.HandsetGetState(ref value);
-            return RetValue;
+            return this.ocx.HandsetGetState(ref value);
         }
         
         public virtual int HandsetSetState(DorroNo.TxMicSpeakerState value)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("HandsetSetState", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.HandsetSetState(value);
-            return RetValue;
+            return this.ocx.HandsetSetState(value);
         }
         
         public virtual int LineActive(int lineID, bool active)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("LineActive", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.LineActive(lineID, active);
-            return RetValue;
+            return this.ocx.LineActive(lineID, active);
         }
         
         public virtual int LineConfigDialogSave(int ownerWindow, DorroNo.TxRegistryKeys root, string key, string name, 
@@ -730,189 +686,147 @@ namespace AxDorroNo
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("LineConfigDialogSave", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.LineConfigDialogSave(ownerWindow, root, key, name, lineID);
-            return RetValue;
+            return this.ocx.LineConfigDialogSave(ownerWindow, root, key, name, lineID);
         }
         
         public virtual int LineConfigLoad(DorroNo.TxRegistryKeys root, string key, string name, int lineID)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("LineConfigLoad", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.LineConfigLoad(root, key, name, lineID);
-            return RetValue;
+            return this.ocx.LineConfigLoad(root, key, name, lineID);
         }
         
         public virtual int LineReactivate(bool silence)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("LineReactivate", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.LineReactivate(silence);
-            return RetValue;
+            return this.ocx.LineReactivate(silence);
         }
         
         public virtual int ConsultCallDialNumber(DorroNo.TxConsultCallMode consultCallMode, string number)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("ConsultCallDialNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.ConsultCallDialNumber(consultCallMode, number);
-            return RetValue;
+            return this.ocx.ConsultCallDialNumber(consultCallMode, number);
         }
         
         public virtual int ConsultCallCancel()
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("ConsultCallCancel", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.ConsultCallCancel();
-            return RetValue;
+            return this.ocx.ConsultCallCancel();
         }
         
         public virtual int ConsultCallComplete()
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("ConsultCallComplete", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.ConsultCallComplete();
-            return RetValue;
+            return this.ocx.ConsultCallComplete();
         }
         
         public virtual int Hold()
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("Hold", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.Hold();
-            return RetValue;
+            return this.ocx.Hold();
         }
         
         public virtual int Unhold()
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("Unhold", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.Unhold();
-            return RetValue;
+            return this.ocx.Unhold();
         }
         
         public virtual int TransferAToB(int callA, int callB)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("TransferAToB", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.TransferAToB(callA, callB);
-            return RetValue;
+            return this.ocx.TransferAToB(callA, callB);
         }
         
         public virtual int CreateConferenceCall(int callA, int callB, int connectionRefNum)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("CreateConferenceCall", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.CreateConferenceCall(callA, callB, connectionRefNum);
-            return RetValue;
+            return this.ocx.CreateConferenceCall(callA, callB, connectionRefNum);
         }
         
         public virtual int MonitorTones(int refNum, int duration, int frequency1, int frequency2, int frequency3)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("MonitorTones", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.MonitorTones(refNum, duration, frequency1, frequency2, frequency3);
-            return RetValue;
+            return this.ocx.MonitorTones(refNum, duration, frequency1, frequency2, frequency3);
         }
         
         public virtual int MonitorTonesCancel()
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("MonitorTonesCancel", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.MonitorTonesCancel();
-            return RetValue;
+            return this.ocx.MonitorTonesCancel();
         }
         
         public virtual int GetCallState(int callIndex, ref DorroNo.TxCallState callState)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("GetCallState", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.GetCallState(callIndex, ref callState);
-            return RetValue;
+            return this.ocx.GetCallState(callIndex, ref callState);
         }
         
         public virtual int GetCallHandle(int callIndex, ref int callHandle)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("GetCallHandle", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.GetCallHandle(callIndex, ref callHandle);
-            return RetValue;
+            return this.ocx.GetCallHandle(callIndex, ref callHandle);
         }
         
         public virtual int GetAddressName(int lineID, int addressID, ref string addressName)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("GetAddressName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.GetAddressName(lineID, addressID, ref addressName);
-            return RetValue;
+            return this.ocx.GetAddressName(lineID, addressID, ref addressName);
         }
         
         public virtual int GetNumberOfAddresses(int lineID, ref int numberOfAddress)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("GetNumberOfAddresses", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.GetNumberOfAddresses(lineID, ref numberOfAddress);
-            return RetValue;
+            return this.ocx.GetNumberOfAddresses(lineID, ref numberOfAddress);
         }
         
         public virtual int GetAddressID(int callHandle, ref int addressID)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("GetAddressID", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.GetAddressID(callHandle, ref addressID);
-            return RetValue;
+            return this.ocx.GetAddressID(callHandle, ref addressID);
         }
         
         public virtual bool IsCallConnected(int callHandle)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("IsCallConnected", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool RetValue;
-            RetValue = this.ocx.IsCallConnected(callHandle);
-            return RetValue;
+            return this.ocx.IsCallConnected(callHandle);
         }
         
         public virtual int GetWaveRecIDFrom(DorroNo.TxIdentifierType identifierType, int identifierNumber, ref int waveRecID)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("GetWaveRecIDFrom", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.GetWaveRecIDFrom(identifierType, identifierNumber, ref waveRecID);
-            return RetValue;
+            return this.ocx.GetWaveRecIDFrom(identifierType, identifierNumber, ref waveRecID);
         }
         
         public virtual int GetWavePlayIDFrom(DorroNo.TxIdentifierType identifierType, int identifierNumber, ref int wavePlayID)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("GetWavePlayIDFrom", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.GetWavePlayIDFrom(identifierType, identifierNumber, ref wavePlayID);
-            return RetValue;
+            return this.ocx.GetWavePlayIDFrom(identifierType, identifierNumber, ref wavePlayID);
         }
         
         public virtual int ExtPhoneSetRing(int ringMode, int volume)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("ExtPhoneSetRing", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int RetValue;
-            RetValue = this.ocx.ExtPhoneSetRing(ringMode, volume);
-            return RetValue;
+            return this.ocx.ExtPhoneSetRing(ringMode, volume);
         }
         
         /// <summary>

@@ -271,8 +271,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("Open", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.Open();
-			return _retVal;
+			return ocx.Open();
 		}
 	
 		/**
@@ -283,8 +282,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("openPort2", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.OpenPort2(portHandle, notificationWindow);
-			return _retVal;
+			return ocx.OpenPort2(portHandle, notificationWindow);
 		}
 	
 		/**
@@ -295,8 +293,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("OpenEx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.OpenEx(out portHandle);
-			return _retVal;
+			return ocx.OpenEx(out portHandle);
 		}
 	
 		/**
@@ -307,8 +304,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("OpenComEx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.OpenComEx(portNumber, out portHandle);
-			return _retVal;
+			return ocx.OpenComEx(portNumber, out portHandle);
 		}
 	
 		/**
@@ -319,8 +315,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("WriteString", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.WriteString(inputStr);
-			return _retVal;
+			return ocx.WriteString(inputStr);
 		}
 	
 		/**
@@ -331,8 +326,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("WriteString2", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.WriteString2(portHandle, inputStr);
-			return _retVal;
+			return ocx.WriteString2(portHandle, inputStr);
 		}
 	
 		/**
@@ -343,8 +337,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("WriteDataMem2", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.WriteDataMem2(portHandle, memoryPointer, dataSize);
-			return _retVal;
+			return ocx.WriteDataMem2(portHandle, memoryPointer, dataSize);
 		}
 	
 		/**
@@ -355,8 +348,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("AllocInternalBuffer", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.AllocInternalBuffer(portHandle, maxReadCount);
-			return _retVal;
+			return ocx.AllocInternalBuffer(portHandle, maxReadCount);
 		}
 	
 		/**
@@ -378,8 +370,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("ReadBytes2", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.ReadBytes2(portHandle, maxCount);
-			return _retVal;
+			return ocx.ReadBytes2(portHandle, maxCount);
 		}
 	
 		/**
@@ -390,8 +381,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("ReadString2", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string _retVal = ocx.ReadString2(portHandle, str);
-			return _retVal;
+			return ocx.ReadString2(portHandle, str);
 		}
 	
 		/**
@@ -426,8 +416,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("PrintString", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string _retVal = ocx.PrintString(displayHandle, str);
-			return _retVal;
+			return ocx.PrintString(displayHandle, str);
 		}
 	
 		/**
@@ -438,8 +427,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("VScroll", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.VScroll(displayHandle, scrollPosition);
-			return _retVal;
+			return ocx.VScroll(displayHandle, scrollPosition);
 		}
 	
 		/**
@@ -462,8 +450,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("SetCustomDisplayColors", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.SetCustomDisplayColors(displayHandle, bkColor, normalColor, boldColor, ctrlColor, normalBullet, boldBullet, ctrlBullet);
-			return _retVal;
+			return ocx.SetCustomDisplayColors(displayHandle, bkColor, normalColor, boldColor, ctrlColor, normalBullet, boldBullet, ctrlBullet);
 		}
 	
 		/**
@@ -496,8 +483,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("SetFormatMode", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.SetFormatMode(displayHandle, ansi, forceCaps, lineFeed, localEcho, bullets, history, singleLine, scrollToCaret);
-			return _retVal;
+			return ocx.SetFormatMode(displayHandle, ansi, forceCaps, lineFeed, localEcho, bullets, history, singleLine, scrollToCaret);
 		}
 	
 		/**
@@ -519,8 +505,7 @@ namespace AxDorroNo {
 			if (ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("ClosePort", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _retVal = ocx.ClosePort(portHandle);
-			return _retVal;
+			return ocx.ClosePort(portHandle);
 		}
 	
 	}

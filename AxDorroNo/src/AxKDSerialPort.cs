@@ -338,8 +338,7 @@ namespace AxDorroNo
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("Open", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.Open(kDPhoneControl, refNum);
-			return returnValue;
+			return ocx.Open(kDPhoneControl, refNum);
 		}
 		public virtual void Close()
 		{
@@ -351,29 +350,25 @@ namespace AxDorroNo
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("SendString", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.SendString(str);
-			return returnValue;
+			return ocx.SendString(str);
 		}
 		public virtual int WaitResponse(ref string response, ref int responseID, int maxWaitTime, ref DorroNo.TxWaitResult waitResult)
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("WaitResponse", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.WaitResponse(ref response, ref responseID, maxWaitTime, ref waitResult);
-			return returnValue;
+			return ocx.WaitResponse(ref response, ref responseID, maxWaitTime, ref waitResult);
 		}
 		public virtual int FlushBuffers(bool inBuf, bool outBuf)
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("FlushBuffers", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.FlushBuffers(inBuf, outBuf);
-			return returnValue;
+			return ocx.FlushBuffers(inBuf, outBuf);
 		}
 		public virtual int OutFreeSpace()
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("OutFreeSpace", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.OutFreeSpace();
-			return returnValue;
+			return ocx.OutFreeSpace();
 		}
 		public virtual void TimerRestart()
 		{
@@ -385,29 +380,25 @@ namespace AxDorroNo
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("GetErrorMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string returnValue = ocx.GetErrorMsg(msgID);
-			return returnValue;
+			return ocx.GetErrorMsg(msgID);
 		}
 		public virtual int SendData(object data, int dataSize)
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("SendData", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.SendData(data, dataSize);
-			return returnValue;
+			return ocx.SendData(data, dataSize);
 		}
 		public virtual int BufferInFindData(int startPos, object data, int dataSize, bool caseSensitive)
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("BufferInFindData", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.BufferInFindData(startPos, data, dataSize, caseSensitive);
-			return returnValue;
+			return ocx.BufferInFindData(startPos, data, dataSize, caseSensitive);
 		}
 		public virtual int BufferInFindString(int startPos, string str, bool caseSensitive)
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("BufferInFindString", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.BufferInFindString(startPos, str, caseSensitive);
-			return returnValue;
+			return ocx.BufferInFindString(startPos, str, caseSensitive);
 		}
 		public virtual void BufferInFlush()
 		{
@@ -419,22 +410,19 @@ namespace AxDorroNo
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("BufferInRemoveSlice", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.BufferInRemoveSlice(posBegin, posEnd);
-			return returnValue;
+			return ocx.BufferInRemoveSlice(posBegin, posEnd);
 		}
 		public virtual byte BufferInGetByte(int position)
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("BufferInGetByte", AxHost.ActiveXInvokeKind.MethodInvoke);
-			byte returnValue = ocx.BufferInGetByte(position);
-			return returnValue;
+			return ocx.BufferInGetByte(position);
 		}
 		public virtual int AddResponse(int responseID, int maxSize, string delimiter, bool caseSensitive)
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("AddResponse", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.AddResponse(responseID, maxSize, delimiter, caseSensitive);
-			return returnValue;
+			return ocx.AddResponse(responseID, maxSize, delimiter, caseSensitive);
 		}
 		public virtual void EnableResponse(int responseID)
 		{
@@ -464,15 +452,13 @@ namespace AxDorroNo
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("BufferInFindUNICODEString", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.BufferInFindUNICODEString(startPos, str, caseSensitive);
-			return returnValue;
+			return ocx.BufferInFindUNICODEString(startPos, str, caseSensitive);
 		}
 		public virtual int SendUNICODEString(string str)
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("SendUNICODEString", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.SendUNICODEString(str);
-			return returnValue;
+			return ocx.SendUNICODEString(str);
 		}
 		public virtual void BufferInAppendData(object data, int dataSize)
 		{
@@ -484,8 +470,7 @@ namespace AxDorroNo
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("BufferInFindDataPointer", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.BufferInFindDataPointer(startPos, dataPointer, dataSize, caseSensitive);
-			return returnValue;
+			return ocx.BufferInFindDataPointer(startPos, dataPointer, dataSize, caseSensitive);
 		}
 		public virtual void BufferInAppendDataPointer(int dataPointer, int dataSize)
 		{

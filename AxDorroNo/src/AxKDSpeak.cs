@@ -243,9 +243,7 @@ namespace AxDorroNo
           if( ocx == null )
             throw new AxHost.InvalidActiveXStateException("Speak", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-          int ret = ocx.Speak(deviceID, text); 
-
-          return ret;
+          return ocx.Speak(deviceID, text);
         }
 
         public virtual void SpeakStop()
@@ -261,9 +259,7 @@ namespace AxDorroNo
           if( ocx == null )
             throw new AxHost.InvalidActiveXStateException("SpeakPause", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-          int ret = ocx.SpeakPause(); 
-
-          return ret;
+          return ocx.SpeakPause();
         }
 
         public virtual int SpeakContinue()
@@ -271,9 +267,7 @@ namespace AxDorroNo
           if( ocx == null )
             throw new AxHost.InvalidActiveXStateException("SpeakContinue", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-          int ret = ocx.SpeakContinue(); 
-
-          return ret;
+          return ocx.SpeakContinue();
         }
 
         public virtual DorroNo.TxSpeakingState SpeakState()
@@ -281,9 +275,7 @@ namespace AxDorroNo
           if( ocx == null )
             throw new AxHost.InvalidActiveXStateException("SpeakState", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-          DorroNo.TxSpeakingState ret = ocx.SpeakState(); 
-
-          return ret;
+          return ocx.SpeakState();
         }
 
         public virtual int GetVoiceName(int voiceID, ref string name)
@@ -291,9 +283,7 @@ namespace AxDorroNo
           if( ocx == null )
             throw new AxHost.InvalidActiveXStateException("GetVoiceName", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-          int ret = ocx.GetVoiceName(voiceID, ref name); 
-
-          return ret;
+          return ocx.GetVoiceName(voiceID, ref name);
         }
 
         public virtual string GetErrorMsg(int msgID)
@@ -301,9 +291,7 @@ namespace AxDorroNo
           if( ocx == null )
             throw new AxHost.InvalidActiveXStateException("GetErrorMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-          string ret = ocx.GetErrorMsg(msgID); 
-
-          return ret;
+          return ocx.GetErrorMsg(msgID);
         }
 
         public virtual bool SpeakWaitUntilDone(int timeOut, ref bool aborted)
@@ -311,9 +299,7 @@ namespace AxDorroNo
           if( ocx == null )
             throw new AxHost.InvalidActiveXStateException("SpeakWaitUntilDone", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-          bool ret = ocx.SpeakWaitUntilDone(timeOut, ref aborted); 
-
-          return ret;
+          return ocx.SpeakWaitUntilDone(timeOut, ref aborted);
         }
 
         public virtual int IsSpeakConfigDialogSupported(DorroNo.TxTypeOfDlg typeOfDlg, ref bool supported)
@@ -321,9 +307,7 @@ namespace AxDorroNo
           if( ocx == null )
             throw new AxHost.InvalidActiveXStateException("IsSpeakConfigDialogSupported", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-          int ret = ocx.IsSpeakConfigDialogSupported(typeOfDlg, ref supported); 
-
-          return ret;
+          return ocx.IsSpeakConfigDialogSupported(typeOfDlg, ref supported);
         }
 
         public virtual int SpeakConfigDialog(int ownerWindow, string title, DorroNo.TxTypeOfDlg typeOfDlg)
@@ -331,9 +315,7 @@ namespace AxDorroNo
           if( ocx == null )
             throw new AxHost.InvalidActiveXStateException("SpeakConfigDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-          int ret = ocx.SpeakConfigDialog(ownerWindow, title, typeOfDlg); 
-
-          return ret;
+          return ocx.SpeakConfigDialog(ownerWindow, title, typeOfDlg);
         }
 
         public virtual int PlayGetDevName(int devID, ref string name)
@@ -341,9 +323,7 @@ namespace AxDorroNo
           if( ocx == null )
             throw new AxHost.InvalidActiveXStateException("PlayGetDevName", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-          int ret = ocx.PlayGetDevName(devID, ref name); 
-
-          return ret;
+          return ocx.PlayGetDevName(devID, ref name);
         }
 
 

@@ -708,8 +708,7 @@ namespace AxDorroNo
 			{
 				throw new AxHost.InvalidActiveXStateException("WaveLoad", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = this.ocx.WaveLoad(fileName, zoom);
-			return returnValue;
+			return this.ocx.WaveLoad(fileName, zoom);
 		}
 
 		public virtual int InsertFromFile(string fileName, int insertPos)
@@ -718,8 +717,7 @@ namespace AxDorroNo
 			{
 				throw new AxHost.InvalidActiveXStateException("InsertFromFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = this.ocx.InsertFromFile(fileName, insertPos);
-			return returnValue;
+			return this.ocx.InsertFromFile(fileName, insertPos);
 		}
 
 		public virtual int CopyToFile(string fileName)
@@ -728,8 +726,7 @@ namespace AxDorroNo
 			{
 				throw new AxHost.InvalidActiveXStateException("CopyToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = this.ocx.CopyToFile(fileName);
-			return returnValue;
+			return this.ocx.CopyToFile(fileName);
 		}
 
 		public virtual int EditPasteAt(int pastePos)
@@ -738,8 +735,7 @@ namespace AxDorroNo
 			{
 				throw new AxHost.InvalidActiveXStateException("EditPasteAt", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = this.ocx.EditPasteAt(pastePos);
-			return returnValue;
+			return this.ocx.EditPasteAt(pastePos);
 		}
 
 		public virtual int EditCopy()
@@ -748,8 +744,7 @@ namespace AxDorroNo
 			{
 				throw new AxHost.InvalidActiveXStateException("EditCopy", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = this.ocx.EditCopy();
-			return returnValue;
+			return this.ocx.EditCopy();
 		}
 
 		public virtual int EditCut()
@@ -758,8 +753,7 @@ namespace AxDorroNo
 			{
 				throw new AxHost.InvalidActiveXStateException("EditCut", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = this.ocx.EditCut();
-			return returnValue;
+			return this.ocx.EditCut();
 		}
 
 		public virtual int EditDelete()
@@ -768,8 +762,7 @@ namespace AxDorroNo
 			{
 				throw new AxHost.InvalidActiveXStateException("EditDelete", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = this.ocx.EditDelete();
-			return returnValue;
+			return this.ocx.EditDelete();
 		}
 
 		public virtual bool SelectionIsActive()
@@ -778,8 +771,7 @@ namespace AxDorroNo
 			{
 				throw new AxHost.InvalidActiveXStateException("SelectionIsActive", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool returnValue = this.ocx.SelectionIsActive();
-			return returnValue;
+			return this.ocx.SelectionIsActive();
 		}
 
 		public virtual int SetSelection(int selStart, int selEnd)
@@ -788,8 +780,7 @@ namespace AxDorroNo
 			{
 				throw new AxHost.InvalidActiveXStateException("SetSelection", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = this.ocx.SetSelection(selStart, selEnd);
-			return returnValue;
+			return this.ocx.SetSelection(selStart, selEnd);
 		}
 
 		public virtual void Clear()
@@ -807,8 +798,7 @@ namespace AxDorroNo
 			{
 				throw new AxHost.InvalidActiveXStateException("GetErrorMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = this.ocx.GetErrorMsg(msgID);
-			return returnValue;
+			return this.ocx.GetErrorMsg(msgID);
 		}
 
 		public virtual int MixWithFile(string fileName, int insertedFileVol, bool repeatedly)
@@ -817,8 +807,7 @@ namespace AxDorroNo
 			{
 				throw new AxHost.InvalidActiveXStateException("MixWithFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = this.ocx.MixWithFile(fileName, insertedFileVol, repeatedly);
-			return returnValue;
+			return this.ocx.MixWithFile(fileName, insertedFileVol, repeatedly);
 		}
 
 		protected override void CreateSink()

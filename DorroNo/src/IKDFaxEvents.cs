@@ -6,8 +6,8 @@ namespace DorroNo
 {
     [ComImport]
     [Guid("24DE431B-D692-40A4-8401-18BCA6E94492")]
-    [InterfaceType((short) 2)]
-    [TypeLibType((short) 4096)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IKDFaxEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]

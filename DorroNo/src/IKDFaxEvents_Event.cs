@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace DorroNo
 {
     [ComEventInterface(typeof(IKDFaxEvents), typeof(IKDFaxEvents_EventProvider))]
-    [TypeLibType((short) 16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IKDFaxEvents_Event
     {

@@ -6,7 +6,7 @@ namespace DorroNo
 {
     [ComImport]
     [Guid("AB993C71-F01B-4B7F-A852-A9FCFFDD9D24")]
-    [TypeLibType((short) 4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IKDFile
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -6,8 +6,8 @@ namespace DorroNo
 {
     [ComImport]
     [Guid("1EEAE770-DBC1-41D5-9B86-5F6B33A969A1")]
-    [InterfaceType((short) 2)]
-    [TypeLibType((short) 4096)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IKDFileEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]

@@ -5,8 +5,8 @@ using System.Runtime.InteropServices;
 namespace DorroNo
 {
     [ComImport]
-    [InterfaceType((short) 2)]
-    [TypeLibType((short) 4096)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("F5C18E74-95EF-4328-BD50-B7779DC31A0D")]
     public interface IKDListenEvents
     {

@@ -6,7 +6,7 @@ namespace DorroNo
 {
     [ComImport]
     [Guid("26F8DD9C-351A-40B0-8ABF-C0647EA86054")]
-    [TypeLibType((short) 4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IKDPhone
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

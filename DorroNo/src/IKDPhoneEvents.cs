@@ -6,8 +6,8 @@ namespace DorroNo
 {
     [ComImport]
     [Guid("9EBE9A78-790F-473E-9D1A-8A9AA494F0F5")]
-    [InterfaceType((short) 2)]
-    [TypeLibType((short) 4096)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IKDPhoneEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace DorroNo
 {
     [ComEventInterface(typeof(IKDVoiceEvents), typeof(IKDVoiceEvents_EventProvider))]
-    [TypeLibType((short) 16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IKDVoiceEvents_Event
     {

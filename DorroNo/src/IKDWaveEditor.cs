@@ -6,7 +6,7 @@ namespace DorroNo
 {
     [ComImport]
     [Guid("FFEF2F80-9C46-48D7-A9A0-E9CA9CBBCAA3")]
-    [TypeLibType((short) 4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IKDWaveEditor
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

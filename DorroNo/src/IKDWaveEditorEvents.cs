@@ -6,8 +6,8 @@ namespace DorroNo
 {
     [ComImport]
     [Guid("AFC5D04E-1E0D-4F60-805A-9606C0632833")]
-    [InterfaceType((short) 2)]
-    [TypeLibType((short) 4096)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IKDWaveEditorEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]

@@ -4,7 +4,7 @@ namespace DorroNo
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("A00FA075-D705-4C4D-A671-0329FFE5A8EC")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(38)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("DorroNo.IKDVoiceEvents\0\0")]
     public class KDVoiceClass : IKDVoice, KDVoice, IKDVoiceEvents_Event
@@ -140,7 +140,7 @@ namespace DorroNo
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("726BECAB-18CC-4401-9ED6-A7361637E5D7")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(38)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("DorroNo.IKDWaveEditorEvents\0\0")]
     public class KDWaveEditorClass : IKDWaveEditor, KDWaveEditor, IKDWaveEditorEvents_Event

@@ -7,7 +7,7 @@ namespace DorroNo
     
     [Guid("7FA3A630-8C43-48E4-B1B9-F207AA1190F8")]
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IKDSerialPort
     {
         [DispId(1)]
@@ -556,7 +556,7 @@ namespace DorroNo
     [ComImport()]
     [Guid("3F473812-BEDA-4130-8B56-BFFF67341489")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IKDSerialPortEvents
     {
         [DispId(1)]
@@ -593,7 +593,7 @@ namespace DorroNo
     
     [Guid("96D05ABE-B89C-4119-9428-C0C3803F2F84")]
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IKDSpeak
     {
         [DispId(1)]
@@ -773,7 +773,7 @@ namespace DorroNo
     [ComImport()]
     [Guid("0267DCEB-14D3-4E63-AA68-41AF7CD5930A")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IKDSpeakEvents
     {
         [DispId(1)]
@@ -786,7 +786,7 @@ namespace DorroNo
     
     [ComImport()]
     [Guid("59F6468D-1968-4CD1-B943-99C8205DDAC8")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IKDVoice
     {
         [DispId(2)]
@@ -946,7 +946,7 @@ namespace DorroNo
     [ComImport()]
     [Guid("5E7E56E5-D818-4D90-8084-8A65E230877E")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IKDVoiceEvents
     {
         [DispId(1)]

@@ -301,31 +301,31 @@ namespace DorroNo
 		}
 
 		/// <summary>
-		/// Accept is passed by reference, so a value the handler writes to it returns to the
+		/// DisplayHandle is passed by reference, so a value the handler writes to it returns to the
 		/// component through this call.
 		/// </summary>
-		public void OnReceiveData (	object ReceiveData, int Length, ref int Accept)
+		public void OnReceiveData (	object Data, int DataSize, ref int DisplayHandle)
 		{
 			if (m_OnReceiveDataDelegate != null)
-				m_OnReceiveDataDelegate (ReceiveData, Length, ref Accept);
+				m_OnReceiveDataDelegate (Data, DataSize, ref DisplayHandle);
 		}
 
 		/// <summary>
 		/// Passes the state and its parameter through unchanged.
 		/// </summary>
-		public void OnPortState (	TxPortState PortState, int Parameter)
+		public void OnPortState (	TxPortState PortState, int Param1)
 		{
 			if (m_OnPortStateDelegate != null)
-				m_OnPortStateDelegate (PortState, Parameter);
+				m_OnPortStateDelegate (PortState, Param1);
 		}
 
 		/// <summary>
-		/// Address and Lenth are passed on as plain integers; this helper reads no memory itself.
+		/// DataPointer and DataSize are passed on as plain integers; this helper reads no memory itself.
 		/// </summary>
-		public void OnReceiveDataMem ( int Address, int Lenth)
+		public void OnReceiveDataMem ( int DataPointer, int DataSize)
 		{
 			if (m_OnReceiveDataMemDelegate != null)
-				m_OnReceiveDataMemDelegate (Address, Lenth);
+				m_OnReceiveDataMemDelegate (DataPointer, DataSize);
 		}
 
 		/// <summary>

@@ -10,17 +10,17 @@ namespace AxDorroNo {
 	public delegate void IKDFileEvents_OnTransferValidateReceivedFileEventHandler(object sender, IKDFileEvents_OnTransferValidateReceivedFileEvent e);
 
 	/**
-	 * Handles events that the AxDorroNo.IKDFileEvents_Event sink raises on behalf of a AxDorroNo.AxKDFile instance.
+	 * Handles events that the DorroNo.IKDFileEvents_Event sink raises on behalf of a AxDorroNo.AxKDFile instance.
 	 */
 	public delegate void IKDFileEvents_OnTransferStateEventEventHandler(object sender, IKDFileEvents_OnTransferStateEventEvent e);
 
 	/**
-	 * Handles events that the AxDorroNo.IKDFileEvents_Event sink raises on behalf of a AxDorroNo.AxKDFile instance.
+	 * Handles events that the DorroNo.IKDFileEvents_Event sink raises on behalf of a AxDorroNo.AxKDFile instance.
 	 */
 	public delegate void IKDFileEvents_OnTransferProgressEventHandler(object sender, IKDFileEvents_OnTransferProgressEvent e);
 
 	/**
-	 * Handles events that the AxDorroNo.IKDFileEvents_Event sink raises on behalf of a AxDorroNo.AxKDFile instance.
+	 * Handles events that the DorroNo.IKDFileEvents_Event sink raises on behalf of a AxDorroNo.AxKDFile instance.
 	 */
 	public delegate void IKDFileEvents_OnFileCompProgressEventHandler(object sender, IKDFileEvents_OnFileCompProgressEvent e);
 
@@ -70,7 +70,6 @@ namespace AxDorroNo {
 	
 		/**
 		 * Gets or sets the powered by license key as embedded within the parent HTML file.
-.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(30)]
 		public virtual string LicenseKey {
@@ -90,7 +89,6 @@ namespace AxDorroNo {
 	
 		/**
 		 * Gets or sets the powered by license name as embedded within the parent HTML file.
-.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(31)]
 		public virtual string LicenseName {
@@ -109,8 +107,7 @@ namespace AxDorroNo {
 		}
 	
 		/**
-		 * Gets or sets the file c ompression extension as embedded within the parent HTML file.
-.
+		 * Gets or sets the file compression extension as embedded within the parent HTML file.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(32)]
 		public virtual string FileCompExt {
@@ -129,8 +126,7 @@ namespace AxDorroNo {
 		}
 	
 		/**
-		 * Gets or sets the file c ompression password as embedded within the parent HTML file.
-.
+		 * Gets or sets the file compression password as embedded within the parent HTML file.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(33)]
 		public virtual string FileCompPassword {
@@ -149,8 +145,7 @@ namespace AxDorroNo {
 		}
 	
 		/**
-		 * Gets or sets the t ransfer m ax r etries as embedded within the parent HTML file.
-.
+		 * Gets or sets the transfer max retries as embedded within the parent HTML file.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(34)]
 		public virtual int TransferMaxRetries {
@@ -169,8 +164,7 @@ namespace AxDorroNo {
 		}
 	
 		/**
-		 * Gets or sets the t ransfer r eceive f older as embedded within the parent HTML file.
-.
+		 * Gets or sets the transfer receive folder as embedded within the parent HTML file.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(35)]
 		public virtual string TransferReceiveFolder {
@@ -189,8 +183,7 @@ namespace AxDorroNo {
 		}
 	
 		/**
-		 * Gets or sets the t ransfer r eceive e xisting f iles as embedded within the parent HTML file.
-.
+		 * Gets or sets the transfer receive existing files as embedded within the parent HTML file.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(36)]
 		public virtual DorroNo.TxReceiveExistingFiles TransferReceiveExistingFiles {
@@ -209,8 +202,7 @@ namespace AxDorroNo {
 		}
 	
 		/**
-		 * Gets or sets the t ransfer r eceive f ile d ate t ime as embedded within the parent HTML file.
-.
+		 * Gets or sets the transfer receive file date time as embedded within the parent HTML file.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(37)]
 		public virtual DorroNo.TxReceiveFileDateTime TransferReceiveFileDateTime {
@@ -230,7 +222,6 @@ namespace AxDorroNo {
 	
 		/**
 		 * Gets the value of the 'TransferTotalFileCount' property.
-.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(39)]
 		public virtual int TransferTotalFileCount {
@@ -244,7 +235,6 @@ namespace AxDorroNo {
 	
 		/**
 		 * Gets the value of the 'TransferTotalFileSize' property.
-.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(40)]
 		public virtual int TransferTotalFileSize {
@@ -258,7 +248,6 @@ namespace AxDorroNo {
 	
 		/**
 		 * Gets the value of the 'TransferFileSize' property.
-.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(41)]
 		public virtual int TransferFileSize {
@@ -271,8 +260,7 @@ namespace AxDorroNo {
 		}
 	
 		/**
-		 * Gets or sets the t ransfer r esume a lternative as embedded within the parent HTML file.
-.
+		 * Gets or sets the transfer resume alternative as embedded within the parent HTML file.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(9)]
 		public virtual DorroNo.TxReceiveExistingFiles TransferResumeAlternative {
@@ -291,8 +279,7 @@ namespace AxDorroNo {
 		}
 	
 		/**
-		 * Gets or sets the t ransfer r esume check d ate as embedded within the parent HTML file.
-.
+		 * Gets or sets the transfer resume check date as embedded within the parent HTML file.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(11)]
 		public virtual bool TransferResumeCheckDate {
@@ -578,7 +565,7 @@ namespace AxDorroNo {
 		}
 	
 		protected override void CreateSink() {
-			//Hook up the mulicaster
+			//Hook up the multicaster
 			try {
 				eventMulticaster = new AxKDFileEventMulticaster(this);
 				cookie = new ConnectionPointCookie(ocx, eventMulticaster, typeof(DorroNo.IKDFileEvents));

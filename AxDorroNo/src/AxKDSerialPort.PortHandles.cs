@@ -10,17 +10,17 @@ namespace AxDorroNo {
 	public delegate void IKDSerialPortEvents_OnTimerEventHandler(object sender, System.EventArgs e);
 
 	/**
-	 * Handles events that the AxDorroNo.IKDSerialPortEvents_Event sink raises on behalf of a AxDorroNo.AxKDSerialPort instance.
+	 * Handles events that the DorroNo.IKDSerialPortEvents_Event sink raises on behalf of a AxDorroNo.AxKDSerialPort instance.
 	 */
 	public delegate void IKDSerialPortEvents_OnReceiveDataEventHandler(object sender, IKDSerialPortEvents_OnReceiveDataEvent e);
 
 	/**
-	 * Handles events that the AxDorroNo.IKDSerialPortEvents_Event sink raises on behalf of a AxDorroNo.AxKDSerialPort instance.
+	 * Handles events that the DorroNo.IKDSerialPortEvents_Event sink raises on behalf of a AxDorroNo.AxKDSerialPort instance.
 	 */
 	public delegate void IKDSerialPortEvents_OnPortStateEventHandler(object sender, IKDSerialPortEvents_OnPortStateEvent e);
 
 	/**
-	 * Handles events that the AxDorroNo.IKDSerialPortEvents_Event sink raises on behalf of a AxDorroNo.AxKDSerialPort instance.
+	 * Handles events that the DorroNo.IKDSerialPortEvents_Event sink raises on behalf of a AxDorroNo.AxKDSerialPort instance.
 	 */
 	public delegate void IKDSerialPortEvents_OnReceiveDataMemEventHandler(object sender, IKDSerialPortEvents_OnReceiveDataMemEvent e);
 
@@ -49,8 +49,7 @@ namespace AxDorroNo {
 		private IKDSerialPortEvents_OnReceiveDataMemEventHandler onReceiveDataMemEventHandler = null;
 
 		/**
-		 * Gets or sets the s erial p ort b aud r ate as embedded within the parent HTML file.
-.
+		 * Gets or sets the serial port baud rate as embedded within the parent HTML file.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(9)]
 		public virtual DorroNo.TxBaudRate Baudrate {
@@ -69,8 +68,7 @@ namespace AxDorroNo {
 		}
 	
 		/**
-		 * Gets or sets the s erial p ort d ata b its as embedded within the parent HTML file.
-.
+		 * Gets or sets the serial port data bits as embedded within the parent HTML file.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(10)]
 		public virtual DorroNo.TxDataBits DataBits {
@@ -89,8 +87,7 @@ namespace AxDorroNo {
 		}
 	
 		/**
-		 * Gets or sets the s erial p ort p arity as embedded within the parent HTML file.
-.
+		 * Gets or sets the serial port parity as embedded within the parent HTML file.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(11)]
 		public virtual DorroNo.TxParity Parity {
@@ -109,8 +106,7 @@ namespace AxDorroNo {
 		}
 	
 		/**
-		 * Gets or sets the s erial p ort s top b its as embedded within the parent HTML file.
-.
+		 * Gets or sets the serial port stop bits as embedded within the parent HTML file.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(12)]
 		public virtual DorroNo.TxStopBits StopBits {
@@ -129,8 +125,7 @@ namespace AxDorroNo {
 		}
 	
 		/**
-		 * Gets or sets the s erial p ort f low control as embedded within the parent HTML file.
-.
+		 * Gets or sets the serial port flow control as embedded within the parent HTML file.
 		 */
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(13)]
 		public virtual DorroNo.TxHwFlowControl FlowControl {

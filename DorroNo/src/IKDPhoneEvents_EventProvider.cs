@@ -145,7 +145,7 @@ namespace DorroNo
 							// disconnects.
 							if(count == 1)
 							{
-								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
+								// This is the last SinkHelper, so the connection point is released.
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								// Nulling both fields restores the state before the first add, so
 								// the next add runs Init again using the retained container.
@@ -229,7 +229,7 @@ namespace DorroNo
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if(count == 1)
 							{
-								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
+								// This is the last SinkHelper, so the connection point is released.
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -305,7 +305,7 @@ namespace DorroNo
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if(count == 1)
 							{
-								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
+								// This is the last SinkHelper, so the connection point is released.
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -382,7 +382,7 @@ namespace DorroNo
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if(count == 1)
 							{
-								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
+								// This is the last SinkHelper, so the connection point is released.
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -458,7 +458,7 @@ namespace DorroNo
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if(count == 1)
 							{
-								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
+								// This is the last SinkHelper, so the connection point is released.
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -534,7 +534,7 @@ namespace DorroNo
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if(count == 1)
 							{
-								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
+								// This is the last SinkHelper, so the connection point is released.
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -609,7 +609,7 @@ namespace DorroNo
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if(count == 1)
 							{
-								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
+								// This is the last SinkHelper, so the connection point is released.
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -684,7 +684,7 @@ namespace DorroNo
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if(count == 1)
 							{
-								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
+								// This is the last SinkHelper, so the connection point is released.
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -759,7 +759,7 @@ namespace DorroNo
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if(count == 1)
 							{
-								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
+								// This is the last SinkHelper, so the connection point is released.
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -834,7 +834,7 @@ namespace DorroNo
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if(count == 1)
 							{
-								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
+								// This is the last SinkHelper, so the connection point is released.
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -909,7 +909,7 @@ namespace DorroNo
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if(count == 1)
 							{
-								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
+								// This is the last SinkHelper, so the connection point is released.
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -984,7 +984,7 @@ namespace DorroNo
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if(count == 1)
 							{
-								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
+								// This is the last SinkHelper, so the connection point is released.
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -1059,7 +1059,7 @@ namespace DorroNo
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if(count == 1)
 							{
-								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
+								// This is the last SinkHelper, so the connection point is released.
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -1134,7 +1134,7 @@ namespace DorroNo
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if(count == 1)
 							{
-								// This is the last SinkHelper, then let's the Garbage Colloector to do the cleaning...
+								// This is the last SinkHelper, so the connection point is released.
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
